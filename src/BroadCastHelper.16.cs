@@ -1,0 +1,36 @@
+using System.Security;
+using System.Runtime.ConstrainedExecution;
+
+
+namespace Welvira
+{
+    static partial class BroadCastHelper
+    {
+#region NdBroadCast
+        internal static NdArray<T> SubCast<T>(int a, NdArray<T> right)
+        {
+            // Shape-less array lets the backend broadcast the scalar across right.
+            var left = new NdArray<int>(new Shape(), a);
+            var task = _self.SubCasting(left.Get(), right.Get());
+
+            // Throws before wrapping, so a failed task never becomes an array.
+            WelviraException.CheckError(task.GetLastError(), task.GetErrorMessage());
+
+            return new NdArray<T>(task);
+        }
+
+        /// <summary>
+        /// Always yields double, whatever T is.
+        /// </summary>
+        internal static NdArray<double> SubCast<T>(double a, NdArray<T> right)
+        {
+            var left = new NdArray<double>(new Shape(), a);
+            var task = _self.SubCasting(left.Get(), right.Get());
+
+            WelviraException.CheckError(task.GetLastError(), task.GetErrorMessage());
+
+            return new NdArray<double>(task);
+        }
+#endregion
+    }
+}

@@ -1,0 +1,9 @@
+using System.Dynamic;
+using Microsoft.CSharp.RuntimeBinder;
+
+namespace Welvira
+{
+    static partial class BroadCastHelper
+    {
+    }
+}
