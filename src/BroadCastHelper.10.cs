@@ -1,9 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Numerics;
-using LinqLib.Array;
-using LinqLib.Operators;
-using LinqLib.Sequence;
-using Myvar;
 using Welvira;
 namespace Welvira
 {

@@ -15,8 +15,8 @@ namespace Welvira
             dynamic result = _self.PlusCasting(left.Get(), right.Get());
             // The check must run before wrapping, so a failed backend call surfaces as
             // WelviraException instead of producing an array around an error result.
-            result.CheckError(typeof(WelviraException), result.GetLastError(), result.GetErrorMessage());
-            return new NdArray<Int64>(typeof(NdArray<Int64>), result);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return new NdArray<Int64>(result);
         }
         /// <summary>
         /// A mixed Int32 and Int64 sum is returned as NdArray&lt;Int64&gt;.
@@ -24,8 +24,8 @@ namespace Welvira
         internal static NdArray<Int64> PlusCast(NdArray<Int32> left, NdArray<Int64> right)
         {
             dynamic result = _self.PlusCasting(left.Get(), right.Get());
-            result.CheckError(typeof(WelviraException), result.GetLastError(), result.GetErrorMessage());
-            return new NdArray<Int64>(typeof(NdArray<Int64>), result);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return new NdArray<Int64>(result);
         }
         /// <summary>
         /// Double minus Int64 is returned as NdArray&lt;Double&gt;.
@@ -33,14 +33,14 @@ namespace Welvira
         internal static NdArray<Double> SubCast(NdArray<Double> left, NdArray<Int64> right)
         {
             dynamic result = _self.SubCasting(left.Get(), right.Get());
-            result.CheckError(typeof(WelviraException), result.GetLastError(), result.GetErrorMessage());
-            return new NdArray<Double>(typeof(NdArray<Double>), result);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return new NdArray<Double>(result);
         }
         internal static NdArray<Int64> SubCast(NdArray<Int64> left, NdArray<Int64> right)
         {
             dynamic result = _self.SubCasting(left.Get(), right.Get());
-            result.CheckError(typeof(WelviraException), result.GetLastError(), result.GetErrorMessage());
-            return new NdArray<Int64>(typeof(NdArray<Int64>), result);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return new NdArray<Int64>(result);
         }
     }
 }

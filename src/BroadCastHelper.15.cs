@@ -1,4 +1,3 @@
-using pycsmodule;
 
 namespace Welvira
 {

@@ -1,5 +1,5 @@
 namespace Welvira {
-	static class BroadCastHelper {
+	static partial class BroadCastHelper {
 		private static readonly IBroadCastHelper _self;
 		/// <summary>
 		/// One native helper is shared by every cast method; a zero pointer from native creation

@@ -138,7 +138,7 @@ public class MConstr : IDisposable {
     strbld.Append(Represent());
     return strbld.ToString();    
   }
-  public object Get() {
+  public dynamic Get() {
     return _self;
   }
   public static implicit operator MConstr(IMConstr0 cons) {

@@ -2,7 +2,6 @@ using Microsoft.CSharp.RuntimeBinder;
 
 namespace Welvira {
     static partial class MHelper {
-        static readonly IMHelper _self;
 
         /// <summary>
         /// The native core reports failure on the returned handle instead of throwing, so

@@ -169,7 +169,7 @@ public class MPsdConstr : IDisposable
 		sb.Append(this.Represent(512));
 		return sb.ToString();
 	}
-	public Object Get()
+	public dynamic Get()
 	{
 		return _self;
 	}

@@ -706,7 +706,7 @@ namespace Welvira
             // Both sides are built with Shape(1), so the result holds exactly the expression and
             // the number.
             var nda = new NdArray<double>(new Shape(1), num);
-            return Stack(mlin, nda, -1);
+            return Stack<double>(mlin, nda, -1);
         }
         public static MLinExpr HStack(double num, Expr expr)
         {
@@ -751,7 +751,7 @@ namespace Welvira
             // number.
             MPsdExpr psdExpr = new MPsdExpr(new Shape(1), expr);
             var nda = new NdArray<double>(new Shape(1), num);
-            return Stack(psdExpr, nda, -1);
+            return Stack<double>(psdExpr, nda, -1);
         }
         public static MPsdExpr HStack(double num, PsdExpr expr)
         {
@@ -1015,7 +1015,7 @@ namespace Welvira
             MLinExpr mlin = new MLinExpr(new Shape(1), expr);
             // Both sides have Shape(1). Stacking along -2 joins these two one-element blocks.
             var nda = new NdArray<double>(new Shape(1), num);
-            return Stack(mlin, nda, -2);
+            return Stack<double>(mlin, nda, -2);
         }
         public static MLinExpr VStack(double num, Expr expr)
         {
@@ -1056,7 +1056,7 @@ namespace Welvira
         {
             MPsdExpr mlin = new MPsdExpr(new Shape(1), expr);
             var nda = new NdArray<double>(new Shape(1), num);
-            return Stack(mlin, nda, -2);
+            return Stack<double>(mlin, nda, -2);
         }
         public static MPsdExpr VStack(double num, PsdExpr expr)
         {

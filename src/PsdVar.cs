@@ -87,7 +87,7 @@ namespace Welvira
 
         public MPsdExpr Diagonal(int offset = 0)
         {
-            IMPsdExpr ret = _self.Diagonal(offset);
+            IMPsdExpr1 ret = _self.Diagonal(offset);
 
             WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
 
@@ -120,7 +120,7 @@ namespace Welvira
 
         public MPsdExpr Slice(View view) 
         {
-            IMPsdExpr ret = _self.Item(view.Get());
+            IMPsdExpr2 ret = _self.Item(view.Get());
 
             WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
             

@@ -4,7 +4,7 @@ namespace Welvira
     internal static partial class MHelper
     {
         /// Join two indarray-likes along a given axis, with appropriate expansion. 
-        internal static object StackInternal(dynamic A1, dynamic A2, int axis)
+        internal static dynamic StackInternal(dynamic A1, dynamic A2, int axis)
         {
             // Working copies start as the inputs and are replaced only when expansion is needed,
             // so callers' objects are not reassigned.

@@ -5,31 +5,31 @@ internal static partial class MHelper {
 		// a mismatch throws a binder exception instead of a compile error.
 		dynamic res = _self.Sum(vars.Get(), axis);
 		// The error is checked before returning, so a failed native sum never reaches callers.
-		CheckError(typeof(WelviraException), res.GetLastError(), res.GetErrorMessage());
+		WelviraException.CheckError(typeof(WelviraException), res.GetLastError(), res.GetErrorMessage());
 		return res;
 	}
 
 	internal static MLinExpr Sum(MLinExpr exprs, int axis) {
 		dynamic res = _self.Sum(exprs.Get(), axis);
-		CheckError(typeof(WelviraException), res.GetLastError(), res.GetErrorMessage());
+		WelviraException.CheckError(typeof(WelviraException), res.GetLastError(), res.GetErrorMessage());
 		return res;
 	}
 
 	internal static MQuadExpr Sum(MQuadExpr exprs, int axis) {
 		dynamic res = _self.Sum(exprs.Get(), axis);
-		CheckError(typeof(WelviraException), res.GetLastError(), res.GetErrorMessage());
+		WelviraException.CheckError(typeof(WelviraException), res.GetLastError(), res.GetErrorMessage());
 		return res;
 	}
 
 	internal static MPsdExpr Sum(MPsdExpr exprs, int axis) {
 		dynamic res = _self.Sum(exprs.Get(), axis);
-		CheckError(typeof(WelviraException), res.GetLastError(), res.GetErrorMessage());
+		WelviraException.CheckError(typeof(WelviraException), res.GetLastError(), res.GetErrorMessage());
 		return res;
 	}
 
 	internal static NdArray<T> Sum<T>(NdArray<T> mat, int axis) {
 		dynamic res = _self.Sum(mat.Get(), axis);
-		CheckError(typeof(WelviraException), res.GetLastError(), res.GetErrorMessage());
+		WelviraException.CheckError(typeof(WelviraException), res.GetLastError(), res.GetErrorMessage());
 		// The raw native result is wrapped here rather than converted on return.
 		return new NdArray<T>(res);
 	}

@@ -1,0 +1,69 @@
+namespace Welvira {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a native vector of PSD expression pointers, filled on the managed side and passed
+/// whole to native calls. The vector owns only its slots, never the expressions.
+/// </summary>
+public class PsdExprVector : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal PsdExprVector(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public PsdExprVector() : this(coptcswrapPINVOKE.new_PsdExprVector(), true) {
+  }
+
+  internal static HandleRef getCPtr(PsdExprVector obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  internal static HandleRef swigRelease(PsdExprVector obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  ~PsdExprVector() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          coptcswrapPINVOKE.delete_PsdExprVector(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  /// <summary>
+  /// Appends the expression's raw handle; a null expression is stored as a zero pointer.
+  /// </summary>
+  public void Add(IPsdExpr x) {
+    coptcswrapPINVOKE.PsdExprVector_Add(swigCPtr, IPsdExpr.getCPtr(x));
+  }
+
+}
+
+}
