@@ -78,13 +78,17 @@ struct Term {
   double c = 0;
   std::map<int, double> lin;
   std::map<std::pair<int, int>, double> quad;
+  std::map<int, std::map<int, double>> psd;  // PSD variable id -> (symmetric matrix id -> scale)
 };
-enum Kind { K_INT, K_I64, K_DBL, K_CHAR, K_VAR, K_LIN, K_QUAD, K_PSD, K_EXPR, K_OTHER };
+enum Kind { K_INT, K_I64, K_DBL, K_CHAR, K_VAR, K_LIN, K_QUAD, K_PSD, K_CBUILDER, K_QCBUILDER, K_PSDCBUILDER,
+            K_CONSTR, K_QCONSTR, K_PSDCONSTR, K_OTHER };
 struct Arr : Obj {
   Kind kind = K_DBL;
   std::vector<long long> d;
   std::vector<Term> v;
-  void* model = nullptr;
+  void* model = nullptr;  // the Model whose variables or constraints the elements name
+  char sense = 'L';       // builders: the sense and range of every element (see model.h)
+  double range = 0;
   long long size() const;
 };
 // The kind and rank a C# class name stands for ("INdArrayDbl2" gives K_DBL and 2).

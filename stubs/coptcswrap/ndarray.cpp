@@ -5,7 +5,7 @@
 #include <cstdio>
 #include <sstream>
 
-#include "core.h"
+#include "model.h"
 
 namespace stub {
 
@@ -18,11 +18,14 @@ Dims* newDims(const std::vector<long long>& d) {
   return s;
 }
 
-static const char* kNames[] = {"INdArrayInt64t", "INdArrayInt", "INdArrayDbl", "INdArrayChar", "IMVar",
-                               "IMLinExpr", "IMQuadExpr", "IMPsdExpr"};
-static const Kind kKinds[] = {K_I64, K_INT, K_DBL, K_CHAR, K_VAR, K_LIN, K_QUAD, K_PSD};
+static const char* kNames[] = {"INdArrayInt64t", "INdArrayInt", "INdArrayDbl", "INdArrayChar", "IMVar", "IMLinExpr",
+                               "IMQuadExpr", "IMPsdExpr", "IMConstrBuilder", "IMQConstrBuilder",
+                               "IMPsdConstrBuilder", "IMConstr", "IMQConstr", "IMPsdConstr"};
+static const Kind kKinds[] = {K_I64, K_INT, K_DBL, K_CHAR, K_VAR, K_LIN, K_QUAD, K_PSD, K_CBUILDER, K_QCBUILDER,
+                              K_PSDCBUILDER, K_CONSTR, K_QCONSTR, K_PSDCONSTR};
+static const int kCount = sizeof(kKinds) / sizeof(kKinds[0]);
 Kind kindOf(const std::string& cls, int* rank) {
-  for (int n = 0; n < 8; n++) {
+  for (int n = 0; n < kCount; n++) {
     std::string p = kNames[n];
     if (cls.size() == p.size() + 1 && cls.compare(0, p.size(), p) == 0 && isdigit(cls.back())) {
       if (rank) *rank = cls.back() - '0';
@@ -32,7 +35,7 @@ Kind kindOf(const std::string& cls, int* rank) {
   return K_OTHER;
 }
 std::string className(Kind k, int rank) {
-  for (int n = 0; n < 8; n++)
+  for (int n = 0; n < kCount; n++)
     if (kKinds[n] == k) return kNames[n] + std::to_string(rank);
   return "";
 }
@@ -60,6 +63,8 @@ static std::vector<long long> strides(const std::vector<long long>& d) {
 static Arr* like(const Arr* src, const std::vector<long long>& d, const Call& c) {
   Arr* r = newArr(src->kind, d);
   r->model = src->model;
+  r->sense = src->sense;
+  r->range = src->range;
   int rank;
   if (kindOf(c.ret, &rank) == src->kind && rank == (int)d.size()) r->cls = c.ret;
   return r;
@@ -216,16 +221,11 @@ HANDLER(repeat, "Repeat RepeatBlock") {
   }
   return Val::of(r);
 }
-static void addTerm(Term& t, const Term& u) {
-  t.c += u.c;
-  for (auto& x : u.lin) t.lin[x.first] += x.second;
-  for (auto& x : u.quad) t.quad[x.first] += x.second;
-}
 HANDLER(sum, "Sum") {
   auto a = c.arg<Arr>(0);
   if (!a || c.a.size() != 1) return Pass;
   Arr* r = like(a, {}, c);
-  for (auto& t : a->v) addTerm(r->v[0], t);
+  for (auto& t : a->v) addScaled(r->v[0], t, 1);
   return Val::of(r);
 }
 static bool numeric(const Arr* a) { return a->kind <= K_CHAR; }
