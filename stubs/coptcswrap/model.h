@@ -15,6 +15,8 @@ void addScaled(Term& t, const Term& u, double s);
 bool multiply(const Term& t, const Term& u, Term& out, std::string& err);
 double evaluate(const Term& t, const std::vector<double>& x);
 bool isConst(const Term& t);
+// A term as text, "2 x + y ^ 2 - 3", with the model's names (see elemName).
+std::string termText(const Term& t, const struct Model* m);
 
 // The families of model elements; each element keeps its id (its place in Model::f[fam]) for
 // life, a removed one is only marked.
@@ -66,6 +68,9 @@ struct Ref : Obj {
   Elem& e() const { return m->f[fam][id]; }
 };
 Ref* ref(Model* m, Family fam, int id, const std::string& cls);
+// An element's name, or its default: C<pos> for variables, PSDX<pos> for PSD variables, R<pos>
+// for constraints.
+std::string elemName(const Model* m, Family fam, int id);
 
 // A list of objects: IVarArray, IConstrArray, IColumnArray, builder arrays and the like.
 struct List : Obj { std::vector<Obj*> items; };

@@ -66,3 +66,35 @@ Ref* ref(Model* m, Family fam, int id, const std::string& cls) {
 }
 
 }  // namespace stub
+
+namespace stub {
+
+std::string elemName(const Model* m, Family fam, int id) {
+  if (!m || id < 0 || id >= (int)m->f[fam].size()) return "?";
+  const Elem& e = m->f[fam][id];
+  if (!e.name.empty()) return e.name;
+  return (fam == F_VAR ? "C" : fam == F_PSDVAR ? "PSDX" : "R") + std::to_string(m->position(fam, id));
+}
+
+static void put(std::string& s, double coef, const std::string& what) {
+  if (coef == 0) return;
+  if (s.empty()) s += coef < 0 ? "-" : "";
+  else s += coef < 0 ? " - " : " + ";
+  double a = std::fabs(coef);
+  if (what.empty() || a != 1) s += number(a, K_DBL) + (what.empty() ? "" : " ");
+  s += what;
+}
+
+std::string termText(const Term& t, const Model* m) {
+  std::string s;
+  for (auto& x : t.lin) put(s, x.second, elemName(m, F_VAR, x.first));
+  for (auto& x : t.quad)
+    put(s, x.second, x.first.first == x.first.second ? elemName(m, F_VAR, x.first.first) + " ^ 2"
+                                                     : elemName(m, F_VAR, x.first.first) + " * " + elemName(m, F_VAR, x.first.second));
+  for (auto& x : t.psd)
+    for (auto& y : x.second) put(s, y.second, "M" + std::to_string(y.first) + " . " + elemName(m, F_PSDVAR, x.first));
+  put(s, t.c, "");
+  return s.empty() ? "0" : s;
+}
+
+}  // namespace stub
