@@ -32,7 +32,7 @@ namespace Welvira{
         /// </summary>
         internal static MQuadExpr DotCast(MVar left, MLinExpr right)
         {
-            var result = _self.DotCast(left.Get(), right.Get());
+            var result = _self.DotCast(right.Get(), left.Get());
             WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage()); 
             return result;
         }

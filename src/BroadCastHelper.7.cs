@@ -8,7 +8,7 @@ namespace Welvira
         /// </summary>
         internal static MLinExpr DotCast<T>(NdArray<T> left, MLinExpr right)
         {
-            var res = _self.DotCast(left.Get(), right.Get());
+            var res = _self.DotCast(right.Get(), left.Get());
             // The native call reports failure on the result object rather than by throwing, so
             // skipping this check would hand back an invalid expression.
             WelviraException.CheckError(res.GetLastError(), res.GetErrorMessage());
@@ -18,7 +18,7 @@ namespace Welvira
         internal static MLinExpr PlusCast(MVar left, MVar right)
         {
 
-            var res = _self.PlusCast(left.Get(), right.Get());
+            var res = _self.PlusCast(left.Get(), (1.0 * right).Get());
             WelviraException.CheckError(res.GetLastError(), res.GetErrorMessage());
             return res;
         }
