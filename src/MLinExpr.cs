@@ -72,35 +72,35 @@ public class MLinExpr : IDisposable {
   }
 
   public void AddConstant(double constant) {
-    // The native method name is AddConstrant, and it must be spelled that way because the dynamic
+    // The native method name is AddConstant, and it must be spelled that way because the dynamic
     // binder resolves the member by name at run time.
-    _self.AddConstrant(constant);
+    _self.AddConstant(constant);
   }
 
   public void AddConstant(NdArray<double> constants) {
-    _self.AddConstrant(constants.Get());
+    _self.AddConstant(constants.Get());
   }
 
   public void AddConstant(NdArray<long> constants) {
-    _self.AddConstrant(constants.Get());
+    _self.AddConstant(constants.Get());
   }
 
   public void AddConstant(NdArray<int> constants) {
-    _self.AddConstrant(constants.Get());
+    _self.AddConstant(constants.Get());
   }
 
   public void SubConstant(NdArray<double> constants) {
     // Subtracts the constants element by element. The native method name is matched exactly by the
     // dynamic binder.
-    _self.SubConstrant(constants.Get());
+    _self.SubConstant(constants.Get());
   }
 
   public void SubConstant(NdArray<long> constants) {
-    _self.SubConstrant(constants.Get());
+    _self.SubConstant(constants.Get());
   }
 
   public void SubConstant(NdArray<int> constants) {
-    _self.SubConstrant(constants.Get());
+    _self.SubConstant(constants.Get());
   }
 
   public void AddTerm(Var @var, double coeff) {
@@ -275,8 +275,8 @@ public class MLinExpr : IDisposable {
     return _self.Clone();
   }
 
-  public double Evaluate() {
-    double value = _self.Evaluate();
+  public NdArray<double> Evaluate() {
+    NdArray<double> value = new NdArray<double>(_self.Evaluate());
     // The error state is read from this object after evaluation. If evaluation failed, the
     // returned value is not used.
     WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());

@@ -92,24 +92,24 @@ namespace Welvira
         //// mutating methods
         public void AddConstant(double constant)
         {
-            // The native member is called AddConstrant. Because the call is bound at run time, the
+            // The native member is called AddConstant. Because the call is bound at run time, the
             // name must match the native spelling exactly.
-            _self.AddConstrant(constant);
+            _self.AddConstant(constant);
         }
 
         public void AddConstant(NdArray<double> constants)
         {
-            _self.AddConstrant(constants.Get());
+            _self.AddConstant(constants.Get());
         }
 
         public void AddConstant(NdArray<long> constants)
         {
-            _self.AddConstrant(constants.Get());
+            _self.AddConstant(constants.Get());
         }
 
         public void AddConstant(NdArray<int> constants)
         {
-            _self.AddConstrant(constants.Get());
+            _self.AddConstant(constants.Get());
         }
 
         /// <summary>
@@ -118,17 +118,17 @@ namespace Welvira
         /// </summary>
         public void SubConstant(NdArray<double> constants)
         {
-            _self.SubConstrant(constants.Get());
+            _self.SubConstant(constants.Get());
         }
 
         public void SubConstant(NdArray<long> constants)
         {
-            _self.SubConstrant(constants.Get());
+            _self.SubConstant(constants.Get());
         }
 
         public void SubConstant(NdArray<int> constants)
         {
-            _self.SubConstrant(constants.Get());
+            _self.SubConstant(constants.Get());
         }
 
         public void AddTerm(Welvira.Var var, double coeff)
@@ -367,11 +367,10 @@ namespace Welvira
             return _self.Clone();
         }
 
-        public double Evaluate() // compute constant
+        public NdArray<double> Evaluate() // compute constant
         {
-            // The error is read from this object, not from a returned value, because Evaluate
-            // returns a plain double.
-            double r = _self.Evaluate();
+            // The error is read from this object, not from the returned array.
+            NdArray<double> r = new NdArray<double>(_self.Evaluate());
             WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
             return r;
         }

@@ -70,16 +70,16 @@ public class MQuadExpr : IDisposable {
   /// <summary>
   /// The scalar form adds the same constant to every element.
   /// </summary>
-  public void AddConstant(double constant) { _self.AddConstrant(constant); }
+  public void AddConstant(double constant) { _self.AddConstant(constant); }
   /// <summary>
   /// Array constants are matched element-wise with this expression's elements.
   /// </summary>
-  public void AddConstant(NdArray<double> constants) { _self.AddConstrant(constants.Get()); }
-  public void AddConstant(NdArray<long> constants) { _self.AddConstrant(constants.Get()); }
-  public void AddConstant(NdArray<int> constants) { _self.AddConstrant(constants.Get()); }
-  public void SubConstant(NdArray<double> constants) { _self.SubConstrant(constants.Get()); }
-  public void SubConstant(NdArray<long> constants) { _self.SubConstrant(constants.Get()); }
-  public void SubConstant(NdArray<int> constants) { _self.SubConstrant(constants.Get()); }
+  public void AddConstant(NdArray<double> constants) { _self.AddConstant(constants.Get()); }
+  public void AddConstant(NdArray<long> constants) { _self.AddConstant(constants.Get()); }
+  public void AddConstant(NdArray<int> constants) { _self.AddConstant(constants.Get()); }
+  public void SubConstant(NdArray<double> constants) { _self.SubConstant(constants.Get()); }
+  public void SubConstant(NdArray<long> constants) { _self.SubConstant(constants.Get()); }
+  public void SubConstant(NdArray<int> constants) { _self.SubConstant(constants.Get()); }
   public void AddTerm(Var var, double coeff) { _self.AddTerm(var.Get(), coeff); }
   public void AddTerm(Var var1, Var var2, double coeff) { _self.AddTerm(var1.Get(), var2.Get(), coeff); }
 
@@ -193,8 +193,8 @@ public class MQuadExpr : IDisposable {
   /// Unlike the shape operations, Evaluate reports its error state on _self itself. The error is
   /// checked after the value is read, so the returned value is only used when no error is pending.
   /// </summary>
-  public double Evaluate() {
-    double ret = (double)_self.Evaluate();
+  public NdArray<double> Evaluate() {
+    NdArray<double> ret = new NdArray<double>(_self.Evaluate());
     WelviraException.CheckError(typeof(WelviraException), _self.GetLastError(), _self.GetErrorMessage());
     return ret;
   }
