@@ -106,10 +106,16 @@ namespace Welvira.Tests
         [Fact]
         public void MissingElementsAndSolutionsRaise()
         {
-            model.AddPsdVar(2, "X");
+            PsdVar X = model.AddPsdVar(2, "X");
+            Assert.Equal("(1, 2)", X.Slice(Mat.MakeView[1]).GetShape().ToString());
+            Assert.Throws<WelviraException>(() => X.Slice(Mat.MakeView[2]));
             model.GetPsdVar(1);
             Assert.Throws<WelviraException>(() => Check(model));
-            model.GetSymMat(0);
+            model.Remove(model.GetPsdVars());
+            Assert.Equal("PSDVar(X Removed)", X.ToString());
+            model.GetPsdVarByName("X");
+            Assert.Throws<WelviraException>(() => Check(model));
+            model.GetSymMat(100);
             Assert.Throws<WelviraException>(() => Check(model));
             model.GetNlConstrByName("none");
             Assert.Throws<WelviraException>(() => Check(model));
