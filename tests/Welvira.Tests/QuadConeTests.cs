@@ -1,0 +1,127 @@
+using System;
+using Welvira;
+using Xunit;
+
+namespace Welvira.Tests
+{
+    public class QuadConeTests
+    {
+        private readonly IModel model = coptcswrap.CreateModel(coptcswrap.CreateEnvr(null), "quad");
+        private readonly Var x, y, z, b;
+
+        public QuadConeTests()
+        {
+            x = model.AddVar(0, 10, 0, 'C', "x");
+            y = model.AddVar(0, 10, 0, 'C', "y");
+            z = model.AddVar(0, 10, 0, 'C', "z");
+            b = model.AddVar(0, 1, 0, 'B', "b");
+        }
+
+        private static void Check(IModel m) { WelviraException.CheckError(m.GetLastError(), m.GetErrorMessage()); }
+
+        private QuadExpr XxPlus2Xy()
+        {
+            var q = new QuadExpr(coptcswrap.CreateQuadExpr1(0));
+            q.Get().AddTerm(x.Get(), x.Get(), 1);
+            q.Get().AddTerm(x.Get(), y.Get(), 2);
+            return q;
+        }
+
+        private VarArray Vars(params Var[] vars)
+        {
+            var a = new VarArray();
+            foreach (Var v in vars) a.PushBack(v);
+            return a;
+        }
+
+        [Fact]
+        public void QuadraticConstraintIsAddedAndReadBack()
+        {
+            var builder = new QConstrBuilder();
+            builder.Set(XxPlus2Xy(), 'L', 4);
+            QConstraint c = model.AddQConstr(builder.Get(), "q");
+            Assert.Equal('L', c.GetSense());
+            Assert.Equal(4.0, c.GetRhs());
+
+            IQuadExpr row = model.GetQuadRow(model.GetQConstrByName("q"));
+            Assert.Equal(2u, row.Size());
+            Assert.Equal(new[] { "x", "x", "x", "y" }, new[] { row.GetVar1(0).GetName(), row.GetVar2(0).GetName(),
+                                                            row.GetVar1(1).GetName(), row.GetVar2(1).GetName() });
+            Assert.Equal(new[] { 1.0, 2.0 }, new[] { row.GetCoeff(0), row.GetCoeff(1) });
+            Assert.Equal("x ^ 2 + 2 x * y", new QuadExpr(row).ToString());
+            Assert.Equal("x ^ 2 + 2 x * y - 4 <= 0.0", new QConstrBuilder(model.GetQConstrBuilder(c.Get())).ToString());
+            Assert.Equal(1, new QConstrArray(model.GetQConstrs()).Size());
+
+            model.SetQuadObjective(XxPlus2Xy().Get(), -1);
+            Assert.Equal("x ^ 2 + 2 x * y", new QuadExpr(model.GetQuadObjective()).ToString());
+        }
+
+        [Fact]
+        public void MatrixQuadraticConstraintIsAddedAndReadBack()
+        {
+            var exprs = new MQuadExpr(new Shape(2, 2), XxPlus2Xy());
+            var builder = new MQConstrBuilder(new Shape(2, 2));
+            builder.Set(exprs, 'G', new NdArray<double>(new double[,] { { 1, 2 }, { 3, 4 } }));
+            MQConstr c = model.AddMQConstr((IMQConstrBuilder2)builder.Get(), "Q");
+
+            Assert.Equal("(2, 2)", c.GetShape().ToString());
+            Assert.Equal("[[1 2]\n [3 4]]", c.GetRhs().ToString());
+            Assert.Equal("[[0 1]\n [2 3]]", c.GetIdx().ToString());
+            Assert.Equal("[[1 3]\n [2 4]]", c.Transpose().GetRhs().ToString());
+            QConstraint last = c.GetItem(3);
+            Assert.Equal("Q(1,1)", last.GetName());
+            Assert.Equal('G', last.GetSense());
+            Assert.Equal("x ^ 2 + 2 x * y", new QuadExpr(model.GetQuadRow(last.Get())).ToString());
+            Assert.Equal(4, new QConstrArray(model.GetQConstrs()).Size());
+        }
+
+        [Fact]
+        public void QuadraticRulesHold()
+        {
+            // The constant moves into the right-hand side; a quadratic right-hand side is subtracted.
+            IQuadExpr lhs = XxPlus2Xy().Get();
+            lhs.AddConstant(1);
+            QConstraint c = model.AddQConstr(lhs, 'L', 4, "c");
+            Assert.Equal(3.0, c.GetRhs());
+            IQuadExpr rhs = coptcswrap.CreateQuadExpr5(coptcswrap.CreateLinExpr(x.Get(), 1), coptcswrap.CreateLinExpr(x.Get(), 1));
+            rhs.AddTerm(z.Get(), 5);
+            QConstraint d = model.AddQConstr(lhs, 'G', rhs, "d");
+            Assert.Equal("-5 z + 2 x * y", new QuadExpr(model.GetQuadRow(d.Get())).ToString());
+            Assert.Equal(-1.0, d.GetRhs());
+
+            // Products and removals.
+            IExpr xPlus1 = coptcswrap.CreateLinExpr(x.Get(), 1);
+            xPlus1.AddConstant(1);
+            IQuadExpr p = coptcswrap.CreateQuadExpr4(xPlus1, y.Get());
+            Assert.Equal("y + x * y", new QuadExpr(p).ToString());
+            p.Remove(y.Get());
+            Assert.Equal("0", new QuadExpr(p).ToString());
+            Assert.Equal(1.0, lhs.GetLinExpr().GetConstant());
+
+            // A removed constraint leaves the lists and reads a negative index.
+            d.Remove();
+            Assert.Equal(-4, d.GetIdx());
+            Assert.Equal(1, new QConstrArray(model.GetQConstrs()).Size());
+        }
+
+        [Fact]
+        public void WrongQuadraticArgumentsRaise()
+        {
+            model.AddQConstr(XxPlus2Xy().Get(), 'N', 4, "n");
+            Assert.Throws<WelviraException>(() => Check(model));
+            model.GetQConstr(0);
+            Assert.Throws<WelviraException>(() => Check(model));
+            model.GetQConstrByName("none");
+            Assert.Throws<WelviraException>(() => Check(model));
+
+            QConstraint c = model.AddQConstr(XxPlus2Xy().Get(), 'L', 4, "q");
+            Assert.Throws<WelviraException>(() => c.Get("Slack"));  // no solution yet
+            Assert.Throws<WelviraException>(() => c.Get("Color"));
+            IQuadExpr q = XxPlus2Xy().Get();
+            q.Evaluate();
+            Assert.NotEqual(0, q.GetLastError());
+            q.GetVar1(5);
+            Assert.NotEqual(0, q.GetLastError());
+        }
+    }
+}
