@@ -76,6 +76,66 @@ namespace Welvira.Tests
         }
 
         [Fact]
+        public void SosIsAddedAndReadBack()
+        {
+            var builder = new SosBuilder();
+            builder.Set(Vars(x, y, z), new double[] { 1, 2, 3 }, 1);
+            Sos sos = model.AddSos(builder.Get());
+            Assert.Equal("Sos(0)", sos.ToString());
+
+            SosBuilder back = new SosBuilderArray(model.GetSosBuilders())[0];
+            Assert.Equal(1, back.GetType());
+            Assert.Equal(new[] { 1.0, 2.0, 3.0 }, back.GetWeights());
+            Assert.Equal("z", back.GetVar(2).GetName());
+            Assert.Equal("x + 2 * y + 3 * z   <SOS Type 1>", back.ToString());
+            Assert.Equal(1, new SosArray(model.GetSoss()).Size());
+        }
+
+        [Fact]
+        public void IndicatorIsAddedAndReadBack()
+        {
+            IExpr e = coptcswrap.CreateLinExpr(x.Get(), 1);
+            e.AddTerm(y.Get(), 2);
+            IGenConstr g = model.AddGenConstrIndicator(b.Get(), 1, e, 'L', 3, 1, "ind");
+            Check(model);
+
+            IGenConstrBuilder back = model.GetGenConstrIndicator(model.GetGenConstrByName("ind"));
+            Assert.Equal("b", back.GetBinVar().GetName());
+            Assert.Equal(1, back.GetBinVal());
+            Assert.Equal('L', back.GetSense());
+            Assert.Equal(1, back.GetIndType());
+            IExpr expr = back.GetExpr();
+            Assert.Equal(2u, expr.Size());
+            Assert.Equal(2.0, expr.GetCoeff(1));
+            Assert.Equal(-3.0, expr.GetConstant());
+            Assert.Equal(1, model.GetGenConstrs().Size());
+        }
+
+        [Fact]
+        public void WrongBuildersRaise()
+        {
+            var noVars = new SosBuilder();
+            noVars.Set(new VarArray(), new double[0], 1);
+            ISos sos = model.AddSos(noVars.Get());
+            var e = Assert.Throws<WelviraException>(() => WelviraException.CheckError(sos.GetLastError(), sos.GetErrorMessage()));
+            Assert.Contains("at least one variable", e.Message);
+            model.AddSos(Vars(x, y).Get(), null, 1);
+            Assert.Throws<WelviraException>(() => Check(model));
+            var type3 = new SosBuilder();
+            type3.Set(Vars(x, y), new double[] { 1, 2 }, 3);
+            model.AddSos(type3.Get());
+            Assert.Throws<WelviraException>(() => Check(model));
+
+            model.AddGenConstrIndicator(x.Get(), 1, coptcswrap.CreateLinExpr(y.Get(), 1), 'L', 1, 1, "notBinary");
+            e = Assert.Throws<WelviraException>(() => Check(model));
+            Assert.Contains("not binary", e.Message);
+            model.AddGenConstrIndicator(b.Get(), 2, coptcswrap.CreateLinExpr(y.Get(), 1), 'L', 1, 1, "badValue");
+            Assert.Throws<WelviraException>(() => Check(model));
+
+            Assert.Equal(0, new SosArray(model.GetSoss()).Size() + model.GetGenConstrs().Size());
+        }
+
+        [Fact]
         public void QuadraticRulesHold()
         {
             // The constant moves into the right-hand side; a quadratic right-hand side is subtracted.
