@@ -112,6 +112,36 @@ namespace Welvira.Tests
         }
 
         [Fact]
+        public void ConesAreAddedAndReadBack()
+        {
+            var soc = new ConeBuilder();
+            soc.Set(Vars(z, x, y), 1);
+            Cone cone = model.AddCone(soc.Get());
+            Assert.Equal("Cone(0)", cone.ToString());
+            Assert.Equal(" + z + x + y   <cone Type 1>", new ConeBuilderArray(model.GetConeBuilders())[0].ToString());
+
+            model.AddExpCone(Vars(x, y, z).Get(), 3);
+            Check(model);
+            IExpConeBuilder exp = model.GetExpConeBuilders().GetBuilder(0);
+            Assert.Equal(3, exp.GetType());
+            Assert.Equal("y", exp.GetVar(1).GetName());
+
+            var affine = new AffineConeBuilder();
+            affine.Set(new[] { new Expr(z, 1), new Expr(x, 2), new Expr(y, 3) }, 2);
+            AffineCone ac = model.AddAffineCone(affine.Get(), "aff");
+            Assert.Equal("AffCone(aff)", ac.ToString());
+            var back = new AffineConeBuilder(model.GetAffineConeBuilder(model.GetAffineConeByName("aff")));
+            Assert.Equal(2, back.GetType());
+            Assert.Equal(3, back.GetSize());
+            Assert.Equal(2.0, back.GetExpr(1).Get().GetCoeff(0));
+            Assert.False(back.HasPsdTerm());
+
+            Assert.Equal(1, new ConeArray(model.GetCones()).Size());
+            Assert.Equal(1, model.GetExpCones().Size());
+            Assert.Equal(1, new AffineConeArray(model.GetAffineCones()).Size());
+        }
+
+        [Fact]
         public void WrongBuildersRaise()
         {
             var noVars = new SosBuilder();
@@ -126,13 +156,26 @@ namespace Welvira.Tests
             model.AddSos(type3.Get());
             Assert.Throws<WelviraException>(() => Check(model));
 
+            var tooFew = new ConeBuilder();
+            tooFew.Set(Vars(x, y), 2);  // a rotated cone needs three
+            model.AddCone(tooFew.Get());
+            e = Assert.Throws<WelviraException>(() => Check(model));
+            Assert.Contains("at least 3", e.Message);
+            model.AddExpCone(Vars(x, y).Get(), 3);
+            Assert.Throws<WelviraException>(() => Check(model));
+            var oneRow = new AffineConeBuilder();
+            oneRow.Set(new[] { new Expr(x, 1) }, 1);
+            model.AddAffineCone(oneRow.Get(), "a");
+            Assert.Throws<WelviraException>(() => Check(model));
+
             model.AddGenConstrIndicator(x.Get(), 1, coptcswrap.CreateLinExpr(y.Get(), 1), 'L', 1, 1, "notBinary");
             e = Assert.Throws<WelviraException>(() => Check(model));
             Assert.Contains("not binary", e.Message);
             model.AddGenConstrIndicator(b.Get(), 2, coptcswrap.CreateLinExpr(y.Get(), 1), 'L', 1, 1, "badValue");
             Assert.Throws<WelviraException>(() => Check(model));
 
-            Assert.Equal(0, new SosArray(model.GetSoss()).Size() + model.GetGenConstrs().Size());
+            Assert.Equal(0, new SosArray(model.GetSoss()).Size() + model.GetCones().Size() + model.GetExpCones().Size() +
+                            model.GetAffineCones().Size() + model.GetGenConstrs().Size());
         }
 
         [Fact]
