@@ -38,7 +38,7 @@ struct Val {
   static Val of(char x) { Val v; v.k = INT; v.i = (unsigned char)x; return v; }
   static Val of(double x) { Val v; v.k = DBL; v.d = x; return v; }
   static Val of(float x) { return of((double)x); }
-  static Val of(const char* x) { Val v; v.k = STR; v.null = !x; v.s = x ? x : ""; return v; }
+  static Val of(const char* x) { Val v; v.k = STR; v.null = !x; v.s = x ? x : ""; v.p = (void*)x; return v; }  // p: the raw buffer, for names that hold NULs
   static Val of(const std::string& x) { return of(x.c_str()); }
   static Val of(Obj* o) { return of((void*)o); }
   void* ptr() const { return p; }
