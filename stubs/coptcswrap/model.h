@@ -71,6 +71,7 @@ Ref* ref(Model* m, Family fam, int id, const std::string& cls);
 // An element's name, or its default: C<pos> for variables, PSDX<pos> for PSD variables, R<pos>
 // for constraints.
 std::string elemName(const Model* m, Family fam, int id);
+bool hasNlObjective(const Model* m);  // nl.cpp: a nonlinear objective is set
 
 // A list of objects: IVarArray, IConstrArray, IColumnArray, builder arrays and the like.
 struct List : Obj { std::vector<Obj*> items; };

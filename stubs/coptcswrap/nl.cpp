@@ -328,10 +328,11 @@ HANDLER(nlRow, "IModel_GetNlRow IModel_GetNlConstrBuilder IModel_GetNlConstrBuil
 // Objective and primal start, kept per model.
 static std::map<const Model*, std::pair<NlData, int>>& nlObjectives() { static std::map<const Model*, std::pair<NlData, int>> t; return t; }
 static std::map<const Model*, std::map<int, double>>& nlStarts() { static std::map<const Model*, std::map<int, double>> t; return t; }
+bool hasNlObjective(const Model* m) { return nlObjectives().count(m) > 0; }
 HANDLER(nlObjective, "IModel_SetNlObjective IModel_GetNlObjective IModel_DelNlObj") {
   Model* m = c.arg<Model>(0);
   if (!m) return c.fail(3, "Not a model");
-  if (c.meth == "GetNlObjective") return Val::of(nlExpr(m, nlObjectives()[m].first));
+  if (c.meth == "GetNlObjective") return Val::of(nlExpr(m, hasNlObjective(m) ? nlObjectives()[m].first : NlData()));
   if (c.meth == "DelNlObj") { nlObjectives().erase(m); return Val(); }
   NlData d;
   Model* mm = m;

@@ -92,7 +92,7 @@ glp_prob* toGlp(Model* m, bool relax, std::vector<int>& cols, std::vector<int>& 
 }
 
 bool nonlinear(const Model* m) {
-  if (!m->objective.quad.empty() || !m->objective.psd.empty()) return true;
+  if (!m->objective.quad.empty() || !m->objective.psd.empty() || hasNlObjective(m)) return true;
   for (int f = F_QCONSTR; f < F_COUNT; f++)
     if (!m->live((Family)f).empty()) return true;
   return false;
