@@ -1108,8 +1108,56 @@ class coptcswrapPINVOKE {
   [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_32")]
   public static extern IntPtr IBroadCastHelper_DotCast__SWIG_32(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_320")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_320(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_321")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_321(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_322")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_322(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_323")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_323(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_324")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_324(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_325")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_325(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_326")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_326(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_327")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_327(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_328")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_328(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_329")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_329(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
   [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_33")]
   public static extern IntPtr IBroadCastHelper_DotCast__SWIG_33(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_330")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_330(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_331")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_331(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_332")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_332(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_333")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_333(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_334")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_334(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_335")]
+  public static extern IntPtr IBroadCastHelper_DotCast__SWIG_335(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("coptcswrap", EntryPoint="IBroadCastHelper_DotCast__SWIG_34")]
   public static extern IntPtr IBroadCastHelper_DotCast__SWIG_34(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);

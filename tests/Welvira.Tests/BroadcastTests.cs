@@ -100,6 +100,7 @@ namespace Welvira.Tests
             Assert.Equal(0.0, m.GetCoeff(m.GetConstr(5), m.GetVar(4)));
             MQuadExpr q = y[0] * e;
             Assert.Equal(2, q.GetND());
+            Assert.Equal("[-x(0,0) + 2 x(0,0) ^ 2, -x(0,1) + 4 x(0,1) ^ 2, -x(0,2) + 6 x(0,2) ^ 2]", (e[0] * (1.0 * y[0])).Represent());
             Assert.Throws<WelviraException>(() => e.Evaluate());
         }
 
