@@ -424,16 +424,12 @@ HANDLER(removeH, "IModel_Remove") {
 }
 
 // One variable or linear constraint (IVar, IConstraint).
-HANDLER(elemOps, "IVar_GetIdx IVar_GetName IVar_SetName IVar_GetType IVar_SetType IVar_GetBasis IVar_Get IVar_Set "
-                 "IVar_Remove IConstraint_GetIdx IConstraint_GetName IConstraint_SetName IConstraint_GetBasis "
+HANDLER(elemOps, "IVar_GetType IVar_SetType IVar_GetBasis IVar_Get IVar_Set IVar_Remove IConstraint_GetBasis "
                  "IConstraint_Get IConstraint_Set IConstraint_Remove") {
   auto r = c.arg<Ref>(0);
   if (!r || !r->m) return c.fail(3, "Not a model element");
   Model* m = r->m;
   const std::string& f = c.meth;
-  if (f == "GetIdx") return Val::of(m->position(r->fam, r->id));
-  if (f == "GetName") return Val::of(elemName(m, r->fam, r->id));
-  if (f == "SetName") { r->e().name = c.a[1].s; return Val(); }
   if (f == "GetType") return Val::of(r->e().type);
   if (f == "GetBasis") return Val::of(r->e().basis);
   if (f == "Remove") { removeElem(m, r->fam, r->id); return Val(); }

@@ -155,16 +155,11 @@ static bool setAttr(Elem& e, const std::string& a, double v, std::string& err) {
   else { err = "Cannot set attribute '" + a + "'"; return false; }
   return true;
 }
-HANDLER(elemHandle, "IPsdVar_GetIdx IPsdVar_GetName IPsdVar_SetName IPsdVar_Remove IPsdConstraint_GetIdx "
-                     "IPsdConstraint_GetName IPsdConstraint_SetName IPsdConstraint_Remove IPsdConstraint_Get IPsdConstraint_Set "
-                     "ILmiConstraint_GetIdx ILmiConstraint_GetName ILmiConstraint_SetName ILmiConstraint_Remove INlConstraint_GetIdx "
-                     "INlConstraint_GetName INlConstraint_SetName INlConstraint_Remove INlConstraint_Get INlConstraint_Set") {
+HANDLER(elemHandle, "IPsdVar_Remove IPsdConstraint_Remove IPsdConstraint_Get IPsdConstraint_Set ILmiConstraint_Remove "
+                     "INlConstraint_Remove INlConstraint_Get INlConstraint_Set") {
   auto r = c.arg<Ref>(0);
   if (!mine(r)) return Pass;
   Model* m = r->m;
-  if (c.meth == "GetIdx") return Val::of(m->position(r->fam, r->id));
-  if (c.meth == "GetName") return Val::of(elemName(m, r->fam, r->id));
-  if (c.meth == "SetName") { r->e().name = c.a[1].s; return Val(); }
   if (c.meth == "Remove") { r->e().removed = true; return Val(); }
   if (r->fam == F_PSDVAR || r->fam == F_LMICONSTR) return Pass;
   std::string err;

@@ -154,16 +154,13 @@ HANDLER(modelGetters, "IModel_GetQConstr IModel_GetQConstrs IModel_GetQConstrByN
 }
 
 // Element handles.
-HANDLER(elemHandle, "IQConstraint_GetIdx IQConstraint_GetName IQConstraint_SetName IQConstraint_Remove ISos_GetIdx "
-                    "ISos_Remove IGenConstr_GetIdx IGenConstr_GetName IGenConstr_SetName IGenConstr_Remove "
-                    "ICone_GetIdx ICone_Remove IExpCone_GetIdx IExpCone_Remove IAffineCone_GetIdx "
-                    "IAffineCone_GetName IAffineCone_SetName IAffineCone_Remove") {
+HANDLER(elemHandle, "IQConstraint_GetIdx IQConstraint_Remove ISos_GetIdx ISos_Remove IGenConstr_GetIdx "
+                    "IGenConstr_Remove ICone_GetIdx ICone_Remove IExpCone_GetIdx IExpCone_Remove IAffineCone_GetIdx "
+                    "IAffineCone_Remove") {
   auto r = c.arg<Ref>(0);
   if (!r || !r->m) return c.fail(3, "Not an element of a model");
   if (c.meth == "GetIdx") return Val::of(elemIdx(r));
-  if (c.meth == "GetName") return Val::of(elemName(r->m, r->fam, r->id));
-  if (c.meth == "SetName") r->e().name = c.a[1].s;
-  else r->e().removed = true;
+  r->e().removed = true;
   return Val();
 }
 

@@ -56,6 +56,17 @@ int Model::idAt(Family fam, int pos) const {
   return -1;
 }
 
+// Index and name of any element handle (IVar, IConstraint, IGenConstr, IPsdVar, ...) that its own
+// family's handlers leave to this one; a removed element's index is -1.
+HANDLER(elemIdxName, "GetIdx GetName SetName") {
+  auto r = c.arg<Ref>(0);
+  if (!r || !r->m) return Pass;
+  if (c.meth == "GetIdx") return Val::of(r->m->position(r->fam, r->id));
+  if (c.meth == "GetName") return Val::of(elemName(r->m, r->fam, r->id));
+  r->e().name = c.a[1].s;
+  return Val();
+}
+
 Ref* ref(Model* m, Family fam, int id, const std::string& cls) {
   Ref* r = new Ref;
   r->m = m;
