@@ -443,6 +443,22 @@ HANDLER(elemOps, "IVar_GetType IVar_SetType IVar_GetBasis IVar_Get IVar_Set IVar
   if (!attr(m, r->fam, r->id, c.a[1].s, f == "Get" ? &v : nullptr, f == "Set" ? &v : nullptr)) return c.fail(3, noAttr(c.a[1].s));
   return f == "Get" ? Val::of(v) : Val();
 }
+// The same attributes of an array of them: Get 0, 1 (name, elements, out), Set 0, 1 (name,
+// elements, values, len).
+HANDLER(arrayAttr, "IModel_Get__SWIG_0 IModel_Get__SWIG_1 IModel_Set__SWIG_0 IModel_Set__SWIG_1") {
+  auto m = c.arg<Model>(0);
+  auto l = c.arg<List>(2);
+  Family fam = c.ovl ? F_CONSTR : F_VAR;
+  bool get = c.meth == "Get";
+  if (!m || !l || !c.a[3].p) return c.fail(3, "The elements or the values are missing");
+  for (size_t i = 0; i < l->items.size(); i++) {
+    auto r = dynamic_cast<Ref*>(l->items[i]);
+    if (!r || r->m != m || r->fam != fam) return c.fail(3, "An element is not of the model");
+    double* p = dbls(c.a[3]) + i;
+    if (!attr(m, fam, r->id, c.a[1].s, get ? p : nullptr, get ? nullptr : p)) return c.fail(3, noAttr(c.a[1].s));
+  }
+  return get ? Val::of((int)l->items.size()) : Val();
+}
 
 // Lists: IVarArray, IConstrArray, IConstrBuilderArray, IColumnArray.
 HANDLER(createList, "CreateVarArray CreateConstrArray CreateConstrBuilderArray CreateColumnArray") {

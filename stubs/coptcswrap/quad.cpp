@@ -403,6 +403,19 @@ HANDLER(qConstr, "IQConstraint_GetRhs IQConstraint_GetSense IQConstraint_SetRhs 
   }
   return Val();
 }
+// The same of an array of them.
+HANDLER(qConstrs, "IModel_Get__SWIG_3") {
+  Model* m = c.arg<Model>(0);
+  auto l = c.arg<List>(2);
+  if (!m || !l || !c.a[3].p) return c.fail(3, "The quadratic constraints or the output are missing");
+  for (size_t n = 0; n < l->items.size(); n++) {
+    auto r = dynamic_cast<Ref*>(l->items[n]);
+    if (!r || r->m != m || r->fam != F_QCONSTR) return c.fail(3, "An element is not a quadratic constraint of the model");
+    std::string err = qAttr(r, c.a[1].s, ((double*)c.a[3].p)[n]);
+    if (!err.empty()) return c.fail(3, err);
+  }
+  return Val::of((int)l->items.size());
+}
 
 // Matrix quadratic constraints: an Arr of kind K_QCONSTR holding constraint ids (model.h); the
 // generic array handlers serve their shape, reshape, transpose, views and picks.

@@ -109,6 +109,14 @@ namespace Welvira.Tests
             Assert.Equal("v(2)", m.GetVar(2).GetName());
             Assert.Equal('I', m.GetVar(1).GetType());
             Assert.Equal(new[] { 1.0, 1e30 }, new[] { cs[1].Get("LB"), cs[1].Get("UB") });
+            m.Set("UB", vs.Get(), Dbls(8, 9, 10), 3);
+            m.Set("LB", cs.Get(), Dbls(-1, -2), 2);
+            var got = Dbls(0, 0, 0);
+            Assert.Equal(3, m.Get("UB", vs.Get(), got));
+            Assert.Equal(10, coptcswrap.dblArray_getitem(got, 2));
+            m.Get("LB", cs.Get(), got);
+            Check(m);
+            Assert.Equal(new[] { -1.0, -2.0 }, new[] { coptcswrap.dblArray_getitem(got, 0), coptcswrap.dblArray_getitem(got, 1) });
 
             var col = new Column();
             col.AddTerms(new[] { cs[0], cs[1] }, new[] { 2.0, -1.0 });
@@ -193,6 +201,9 @@ namespace Welvira.Tests
             Assert.Equal("b", vs.Get().GetVar(1).GetName());
             m.SetNames(vs.Get(), "only", 4);
             Assert.Contains("fewer names", m.GetErrorMessage());
+            m.Set("Colour", vs.Get(), Dbls(1, 1), 2);
+            Assert.Equal(3, m.GetLastError());
+            Assert.Contains("Colour", m.GetErrorMessage());
 
             Constraint c = m.AddConstr(new Expr(vs.Get().GetVar(0), 2).Get(), 'E', 1, "e");
             x.Get().Remove();
