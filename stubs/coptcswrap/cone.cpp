@@ -93,7 +93,6 @@ HANDLER(addAffineCone, "IModel_AddAffineCone IModel_AddAffineCones") {
   Model* m = c.arg<Model>(0);
   if (!m) return Pass;
   bool many = c.meth == "AddAffineCones";
-  if (many && c.ovl % 2) return Pass;
   std::vector<std::vector<Term>> cones(1);
   long long type = c.a[2].integer();
   Model* em = m;
@@ -113,11 +112,13 @@ HANDLER(addAffineCone, "IModel_AddAffineCone IModel_AddAffineCones") {
     if (!err.empty()) return c.fail(3, err);
   }
   List* l = newList("IAffineConeArray");
+  std::vector<std::string> names = many && c.ovl % 2 ? split(c.a[3], c.a[4].integer()) : std::vector<std::string>();
+  names.resize(cones.size());
   for (size_t n = 0; n < cones.size(); n++) {
     Elem e;
     e.type = (char)type;
     e.ext = std::make_shared<std::vector<Term>>(cones[n]);
-    e.name = many ? itemName(c.a[3].s, {(long long)cones.size()}, n) : c.a[c.ovl == 0 ? 2 : 3].s;
+    e.name = many ? (c.ovl % 2 ? names[n] : itemName(c.a[3].s, {(long long)cones.size()}, n)) : c.a[c.ovl == 0 ? 2 : 3].s;
     l->items.push_back(addElem(m, F_AFFCONE, e, "IAffineCone"));
   }
   return many ? Val::of(l) : Val::of(l->items[0]);

@@ -42,7 +42,7 @@ static int varOf(const Term& t) { return t.lin.empty() ? -1 : t.lin.begin()->fir
 static Term varTerm(int id) { Term t; t.lin[id] = 1; return t; }
 
 // Names: "a\0b\0c" of len bytes, a char** list, or a prefix with the element's index.
-static std::vector<std::string> split(const Val& v, long long len) {
+std::vector<std::string> split(const Val& v, long long len) {
   std::vector<std::string> r;
   const char* p = (const char*)v.p;
   if (!p) return r;
@@ -382,7 +382,6 @@ HANDLER(getElems, "IModel_GetVars IModel_GetConstrs") {
 HANDLER(setNames, "IModel_SetNames") {
   auto m = c.arg<Model>(0);
   auto l = c.arg<List>(1);
-  if (c.ovl > 1) return Pass;
   if (!m || !l) return c.fail(3, "Argument is not an array of model elements");
   std::vector<std::string> names = split(c.a[2], c.a[3].integer());
   if (names.size() < l->items.size()) return c.fail(3, "There are fewer names than elements");
@@ -403,15 +402,16 @@ HANDLER(getCol, "IModel_GetCol") {
   }
   return Val::of(col);
 }
-// Remove: 0-3 matrix variables, 4-7 matrix constraints, 16 variables, 17 constraints.
+// Remove: 0-3 matrix variables, 4-7 matrix constraints, 8-11 matrix quadratic constraints, 16-24
+// arrays of elements (psd.cpp serves its own families first).
 HANDLER(removeH, "IModel_Remove") {
   auto m = c.arg<Model>(0);
   if (!m) return c.fail(3, "Not a model");
-  if (c.ovl <= 7) {
+  if (c.ovl <= 11) {
     auto a = c.arg<Arr>(1);
     if (!a) return c.fail(3, "Argument is not a matrix of model elements");
-    for (auto& t : a->v) c.ovl < 4 ? removeElem(m, F_VAR, varOf(t)) : removeElem(m, F_CONSTR, (int)t.c);
-  } else if (c.ovl == 16 || c.ovl == 17) {
+    for (auto& t : a->v) c.ovl < 4 ? removeElem(m, F_VAR, varOf(t)) : removeElem(m, c.ovl < 8 ? F_CONSTR : F_QCONSTR, (int)t.c);
+  } else if (c.ovl >= 16) {
     auto l = c.arg<List>(1);
     if (!l) return c.fail(3, "Argument is not an array of model elements");
     for (Obj* o : l->items)
@@ -470,7 +470,8 @@ HANDLER(listOps, "IVarArray_PushBack IVarArray_Size IVarArray_Reserve IVarArray_
                  "IConstrArray_PushBack IConstrArray_Size IConstrArray_Reserve IConstrArray_GetConstr "
                  "IConstrBuilderArray_PushBack IConstrBuilderArray_Size IConstrBuilderArray_Reserve "
                  "IConstrBuilderArray_GetBuilder IColumnArray_PushBack IColumnArray_Size IColumnArray_Reserve "
-                 "IColumnArray_GetColumn IColumnArray_Clear") {
+                 "IColumnArray_GetColumn IColumnArray_Clear IPsdVarArray_GetAll IGenConstrArray_GetAll "
+                 "IAffineConeArray_GetAll") {
   auto l = c.arg<List>(0);
   if (!l) return c.fail(3, "Not an array");
   const std::string& f = c.meth;

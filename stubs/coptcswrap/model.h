@@ -72,6 +72,8 @@ Ref* ref(Model* m, Family fam, int id, const std::string& cls);
 // for constraints.
 std::string elemName(const Model* m, Family fam, int id);
 bool hasNlObjective(const Model* m);  // nl.cpp: a nonlinear objective is set
+// Names packed "a\0b\0c" in len bytes (model.cpp).
+std::vector<std::string> split(const Val& v, long long len);
 
 // A list of objects: IVarArray, IConstrArray, IColumnArray, builder arrays and the like.
 struct List : Obj { std::vector<Obj*> items; };

@@ -288,10 +288,13 @@ HANDLER(addNlConstr, "IModel_AddNlConstr IModel_AddNlConstrs") {
     auto l = c.arg<List>(1);
     if (!l) return c.fail(3, "Not a builder array");
     List* r = (List*)made(new List, "INlConstrArray");
+    std::vector<std::string> names = c.ovl == 1 ? split(c.a[2], c.a[3].integer()) : std::vector<std::string>();
+    names.resize(l->items.size());
     for (size_t n = 0; n < l->items.size(); n++) {
       auto b = dynamic_cast<NlBuilder*>(l->items[n]);
       if (!b) return c.fail(3, "Not a constraint builder");
-      r->items.push_back(ref(m, F_NLCONSTR, addNlRow(m, *b, name.empty() ? "" : name + "(" + std::to_string(n) + ")"), "INlConstraint"));
+      std::string each = c.ovl == 1 ? names[n] : name.empty() ? "" : name + "(" + std::to_string(n) + ")";
+      r->items.push_back(ref(m, F_NLCONSTR, addNlRow(m, *b, each), "INlConstraint"));
     }
     return Val::of(r);
   }

@@ -344,17 +344,19 @@ HANDLER(symMatExpr, "ISymMatExpr_AddSymMatExpr ISymMatExpr_AddTerm ISymMatExpr_A
 }
 
 // Semidefinite variables.
-HANDLER(addPsdVar, "IModel_AddPsdVar IModel_AddPsdVars__SWIG_0") {
+HANDLER(addPsdVar, "IModel_AddPsdVar IModel_AddPsdVars__SWIG_0 IModel_AddPsdVars__SWIG_1") {
   MODEL;
   bool one = c.meth == "AddPsdVar";
   long long count = one ? 1 : c.a[1].integer();
+  std::vector<std::string> names = c.ovl == 1 ? split(c.a[3], c.a[4].integer()) : std::vector<std::string>();
+  names.resize(std::max(count, 0LL));
   List* l = (List*)made(new List, "IPsdVarArray");
   for (long long n = 0; n < count; n++) {
     int dim = (int)(one ? c.a[1].integer() : ((int*)c.a[2].p)[n]);
     if (dim <= 0) return c.fail(3, "The dimension must be positive, not " + std::to_string(dim));
     Elem e;
     std::string name = c.a[one ? 2 : 3].s;
-    e.name = one || name.empty() ? name : name + "(" + std::to_string(n) + ")";
+    e.name = c.ovl == 1 ? names[n] : one || name.empty() ? name : name + "(" + std::to_string(n) + ")";
     e.ext = std::make_shared<int>(dim);
     m->f[F_PSDVAR].push_back(e);
     l->items.push_back(ref(m, F_PSDVAR, (int)m->f[F_PSDVAR].size() - 1, "IPsdVar"));

@@ -111,10 +111,10 @@ HANDLER(addIndicator, "IModel_AddGenConstrIndicator") {
 }
 HANDLER(addIndicators, "IModel_AddGenConstrIndicators") {
   Model* m = c.arg<Model>(0);
-  if (!m || c.ovl == 1) return Pass;
+  if (!m) return Pass;
   std::vector<Elem> es;
   std::vector<long long> d;
-  if (c.ovl == 0) {  // builders
+  if (c.ovl <= 1) {  // builders, with a prefix or packed names
     auto l = c.arg<List>(1);
     if (!l) return c.fail(3, "Argument 'builders' is not a list of indicator builders");
     for (Obj* o : l->items) {
@@ -135,8 +135,10 @@ HANDLER(addIndicators, "IModel_AddGenConstrIndicators") {
     d = a->d;
   }
   List* l = newList("IGenConstrArray");
+  std::vector<std::string> names = c.ovl == 1 ? split(c.a[2], c.a[3].integer()) : std::vector<std::string>();
+  names.resize(es.size());
   for (size_t n = 0; n < es.size(); n++) {
-    es[n].name = itemName(c.a[c.ovl == 0 ? 2 : 5].s, d, n);
+    es[n].name = c.ovl == 1 ? names[n] : itemName(c.a[c.ovl == 0 ? 2 : 5].s, d, n);
     es[n].removed = false;
     l->items.push_back(addElem(m, F_GENCONSTR, es[n], "IGenConstr"));
   }

@@ -142,6 +142,48 @@ namespace Welvira.Tests
         }
 
         [Fact]
+        public void ElementArraysTakePackedNamesAndAreRenamedAndRemoved()
+        {
+            var inds = coptcswrap.CreateGenConstrBuilderArray();
+            var rows = coptcswrap.CreateNlConstrBuilderArray();
+            foreach (int v in new[] { 0, 1 })
+            {
+                IGenConstrBuilder g = coptcswrap.CreateGenConstrBuilder();
+                g.Set(b.Get(), v, coptcswrap.CreateLinExpr(x.Get(), 1), 'L', 1);
+                inds.PushBack(g);
+                INlConstrBuilder n = coptcswrap.CreateNlConstrBuilder();
+                n.Set(coptcswrap.CreateNlHelper().Sin(x.Get()), 'L', v);
+                rows.PushBack(n);
+            }
+            IGenConstrArray gs = model.AddGenConstrIndicators(inds, "i\0j", 3);
+            INlConstrArray ns = model.AddNlConstrs(rows, "p\0q", 3);
+            Check(model);
+            Assert.Equal("j p q", gs.GetGenConstr(1).GetName() + " " + ns.GetNlConstr(0).GetName() + " " + ns.GetNlConstr(1).GetName());
+
+            var dims = coptcswrap.new_intArray(2);
+            coptcswrap.intArray_setitem(dims, 0, 2);
+            coptcswrap.intArray_setitem(dims, 1, 3);
+            IPsdVarArray ps = model.AddPsdVars(2, dims, "A\0B", 3);
+            model.SetNames(ps, "P\0Q", 3);
+            model.SetNames(gs, "g\0h", 3);
+            Check(model);
+            Assert.Equal("Q h", ps.GetPsdVar(1).GetName() + " " + gs.GetGenConstr(1).GetName());
+
+            var soc = new ConeBuilder();
+            soc.Set(Vars(z, x, y), 1);
+            var sos = new SosBuilder();
+            sos.Set(Vars(x, y), new double[] { 1, 2 }, 1);
+            IConeArray cones = coptcswrap.CreateConeArray();
+            ISosArray soss = coptcswrap.CreateSosArray();
+            cones.PushBack(model.AddCone(soc.Get()));
+            soss.PushBack(model.AddSos(sos.Get()));
+            model.Remove(cones);
+            model.Remove(soss);
+            Assert.Equal("Cone(0 Removed) Sos(0 Removed)", new Cone(cones.GetCone(0)) + " " + new Sos(soss.GetSos(0)));
+            Assert.Equal(0, model.GetCones().Size() + model.GetSoss().Size());
+        }
+
+        [Fact]
         public void WrongBuildersRaise()
         {
             var noVars = new SosBuilder();
