@@ -159,6 +159,12 @@ HANDLER(createEnvr, "CreateEnvr CreateEnvrWithPath CreateEnvrWithConfig") {
   return Val::of(made(e, "IEnvr"));
 }
 HANDLER(envrClose, "IEnvr_Close") { return Val(); }
+// The stand-in's own version: 0 major, 1 minor, 2 technical.
+HANDLER(version, "GetWelviraVersion") {
+  static const int v[] = {1, 0, 0};
+  long long t = c.a[0].integer();
+  return Val::of(t >= 0 && t < 3 ? v[t] : 0);
+}
 HANDLER(createModel, "CreateModel IEnvr_CreateModel") {
   auto e = c.arg<Env>(0);
   if (!e) return c.fail(3, "Argument 'env' is not an environment");
@@ -288,7 +294,7 @@ HANDLER(addVars, "IModel_AddVars") {
   List* r = list(m, F_VAR, {}, "IVarArray");
   for (int i = 0; i < n; i++) {
     double lb = arrays ? at(dbls(c.a[2]), i, 0) : scalars ? c.a[2].dbl() : 0;
-    double ub = arrays ? at(dbls(c.a[3]), i, INF) : scalars ? c.a[3].dbl() : INF;
+    double ub = arrays ? at(dbls(c.a[3]), i, INF) : scalars ? c.a[3].dbl() : (char)c.a[ti].integer() == 'B' ? 1 : INF;
     double obj = arrays ? at(dbls(c.a[4]), i, 0) : scalars ? c.a[4].dbl() : 0;
     std::string name = packed ? (i < (int)names.size() ? names[i] : "") : prefixed(c.a[ni], {i});
     int id = addVar(m, lb, ub, obj, arrays ? typeAt(c.a[5], i) : (char)c.a[ti].integer(), name);
@@ -346,7 +352,7 @@ HANDLER(addMVar, "IModel_AddMVar") {
     if (!okType(form == 2 ? typeAt(c.a[5], (int)i) : (char)c.a[form ? 5 : 2].integer())) return c.fail(3, "Invalid variable type");
   for (long long i = 0; i < r->size(); i++) {
     double lb = form == 2 ? at(dbls(c.a[2]), i, 0) : form ? c.a[2].dbl() : 0;
-    double ub = form == 2 ? at(dbls(c.a[3]), i, INF) : form ? c.a[3].dbl() : INF;
+    double ub = form == 2 ? at(dbls(c.a[3]), i, INF) : form ? c.a[3].dbl() : (char)c.a[2].integer() == 'B' ? 1 : INF;
     double obj = form == 2 ? at(dbls(c.a[4]), i, 0) : form ? c.a[4].dbl() : 0;
     char t = form == 2 ? typeAt(c.a[5], (int)i) : (char)c.a[form ? 5 : 2].integer();
     r->v[i] = varTerm(addVar(m, lb, ub, obj, t, prefixed(prefix, index(s->d, i))));

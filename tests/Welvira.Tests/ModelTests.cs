@@ -55,6 +55,12 @@ namespace Welvira.Tests
             Assert.Equal(2, m.GetIntAttr("Ints"));
             Assert.Equal(0, m.GetIntAttr("Rows"));
             Assert.Equal(0, m.GetDblAttr(DblAttr.ObjConst));
+
+            // A binary added without bounds has bounds 0 and 1; the version is the stand-in's own.
+            Assert.Equal(1, m.AddVars(1, 'B', "bb").GetVar(0).Get("UB"));
+            MVar B = m.AddMVar(new Shape(2).Get(), 'B', "B");
+            Assert.Equal("[1 1]", B.Get("UB").ToString());
+            Assert.Equal(new[] { 1, 0, 0 }, new[] { coptcswrap.GetWelviraVersion(0), coptcswrap.GetWelviraVersion(1), coptcswrap.GetWelviraVersion(2) });
         }
 
         [Fact]
