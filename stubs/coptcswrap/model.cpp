@@ -42,7 +42,7 @@ static int varOf(const Term& t) { return t.lin.empty() ? -1 : t.lin.begin()->fir
 static Term varTerm(int id) { Term t; t.lin[id] = 1; return t; }
 
 // Names: "a\0b\0c" of len bytes, a char** list, or a prefix with the element's index.
-static std::vector<std::string> split(const Val& v, long long len) {
+std::vector<std::string> split(const Val& v, long long len) {
   std::vector<std::string> r;
   const char* p = (const char*)v.p;
   if (!p) return r;
@@ -159,6 +159,12 @@ HANDLER(createEnvr, "CreateEnvr CreateEnvrWithPath CreateEnvrWithConfig") {
   return Val::of(made(e, "IEnvr"));
 }
 HANDLER(envrClose, "IEnvr_Close") { return Val(); }
+// The stand-in's own version: 0 major, 1 minor, 2 technical.
+HANDLER(version, "GetWelviraVersion") {
+  static const int v[] = {1, 0, 0};
+  long long t = c.a[0].integer();
+  return Val::of(t >= 0 && t < 3 ? v[t] : 0);
+}
 HANDLER(createModel, "CreateModel IEnvr_CreateModel") {
   auto e = c.arg<Env>(0);
   if (!e) return c.fail(3, "Argument 'env' is not an environment");
@@ -288,7 +294,7 @@ HANDLER(addVars, "IModel_AddVars") {
   List* r = list(m, F_VAR, {}, "IVarArray");
   for (int i = 0; i < n; i++) {
     double lb = arrays ? at(dbls(c.a[2]), i, 0) : scalars ? c.a[2].dbl() : 0;
-    double ub = arrays ? at(dbls(c.a[3]), i, INF) : scalars ? c.a[3].dbl() : INF;
+    double ub = arrays ? at(dbls(c.a[3]), i, INF) : scalars ? c.a[3].dbl() : (char)c.a[ti].integer() == 'B' ? 1 : INF;
     double obj = arrays ? at(dbls(c.a[4]), i, 0) : scalars ? c.a[4].dbl() : 0;
     std::string name = packed ? (i < (int)names.size() ? names[i] : "") : prefixed(c.a[ni], {i});
     int id = addVar(m, lb, ub, obj, arrays ? typeAt(c.a[5], i) : (char)c.a[ti].integer(), name);
@@ -346,7 +352,7 @@ HANDLER(addMVar, "IModel_AddMVar") {
     if (!okType(form == 2 ? typeAt(c.a[5], (int)i) : (char)c.a[form ? 5 : 2].integer())) return c.fail(3, "Invalid variable type");
   for (long long i = 0; i < r->size(); i++) {
     double lb = form == 2 ? at(dbls(c.a[2]), i, 0) : form ? c.a[2].dbl() : 0;
-    double ub = form == 2 ? at(dbls(c.a[3]), i, INF) : form ? c.a[3].dbl() : INF;
+    double ub = form == 2 ? at(dbls(c.a[3]), i, INF) : form ? c.a[3].dbl() : (char)c.a[2].integer() == 'B' ? 1 : INF;
     double obj = form == 2 ? at(dbls(c.a[4]), i, 0) : form ? c.a[4].dbl() : 0;
     char t = form == 2 ? typeAt(c.a[5], (int)i) : (char)c.a[form ? 5 : 2].integer();
     r->v[i] = varTerm(addVar(m, lb, ub, obj, t, prefixed(prefix, index(s->d, i))));
@@ -382,7 +388,6 @@ HANDLER(getElems, "IModel_GetVars IModel_GetConstrs") {
 HANDLER(setNames, "IModel_SetNames") {
   auto m = c.arg<Model>(0);
   auto l = c.arg<List>(1);
-  if (c.ovl > 1) return Pass;
   if (!m || !l) return c.fail(3, "Argument is not an array of model elements");
   std::vector<std::string> names = split(c.a[2], c.a[3].integer());
   if (names.size() < l->items.size()) return c.fail(3, "There are fewer names than elements");
@@ -403,15 +408,16 @@ HANDLER(getCol, "IModel_GetCol") {
   }
   return Val::of(col);
 }
-// Remove: 0-3 matrix variables, 4-7 matrix constraints, 16 variables, 17 constraints.
+// Remove: 0-3 matrix variables, 4-7 matrix constraints, 8-11 matrix quadratic constraints, 16-24
+// arrays of elements (psd.cpp serves its own families first).
 HANDLER(removeH, "IModel_Remove") {
   auto m = c.arg<Model>(0);
   if (!m) return c.fail(3, "Not a model");
-  if (c.ovl <= 7) {
+  if (c.ovl <= 11) {
     auto a = c.arg<Arr>(1);
     if (!a) return c.fail(3, "Argument is not a matrix of model elements");
-    for (auto& t : a->v) c.ovl < 4 ? removeElem(m, F_VAR, varOf(t)) : removeElem(m, F_CONSTR, (int)t.c);
-  } else if (c.ovl == 16 || c.ovl == 17) {
+    for (auto& t : a->v) c.ovl < 4 ? removeElem(m, F_VAR, varOf(t)) : removeElem(m, c.ovl < 8 ? F_CONSTR : F_QCONSTR, (int)t.c);
+  } else if (c.ovl >= 16) {
     auto l = c.arg<List>(1);
     if (!l) return c.fail(3, "Argument is not an array of model elements");
     for (Obj* o : l->items)
@@ -443,6 +449,22 @@ HANDLER(elemOps, "IVar_GetType IVar_SetType IVar_GetBasis IVar_Get IVar_Set IVar
   if (!attr(m, r->fam, r->id, c.a[1].s, f == "Get" ? &v : nullptr, f == "Set" ? &v : nullptr)) return c.fail(3, noAttr(c.a[1].s));
   return f == "Get" ? Val::of(v) : Val();
 }
+// The same attributes of an array of them: Get 0, 1 (name, elements, out), Set 0, 1 (name,
+// elements, values, len).
+HANDLER(arrayAttr, "IModel_Get__SWIG_0 IModel_Get__SWIG_1 IModel_Set__SWIG_0 IModel_Set__SWIG_1") {
+  auto m = c.arg<Model>(0);
+  auto l = c.arg<List>(2);
+  Family fam = c.ovl ? F_CONSTR : F_VAR;
+  bool get = c.meth == "Get";
+  if (!m || !l || !c.a[3].p) return c.fail(3, "The elements or the values are missing");
+  for (size_t i = 0; i < l->items.size(); i++) {
+    auto r = dynamic_cast<Ref*>(l->items[i]);
+    if (!r || r->m != m || r->fam != fam) return c.fail(3, "An element is not of the model");
+    double* p = dbls(c.a[3]) + i;
+    if (!attr(m, fam, r->id, c.a[1].s, get ? p : nullptr, get ? nullptr : p)) return c.fail(3, noAttr(c.a[1].s));
+  }
+  return get ? Val::of((int)l->items.size()) : Val();
+}
 
 // Lists: IVarArray, IConstrArray, IConstrBuilderArray, IColumnArray.
 HANDLER(createList, "CreateVarArray CreateConstrArray CreateConstrBuilderArray CreateColumnArray") {
@@ -454,7 +476,8 @@ HANDLER(listOps, "IVarArray_PushBack IVarArray_Size IVarArray_Reserve IVarArray_
                  "IConstrArray_PushBack IConstrArray_Size IConstrArray_Reserve IConstrArray_GetConstr "
                  "IConstrBuilderArray_PushBack IConstrBuilderArray_Size IConstrBuilderArray_Reserve "
                  "IConstrBuilderArray_GetBuilder IColumnArray_PushBack IColumnArray_Size IColumnArray_Reserve "
-                 "IColumnArray_GetColumn IColumnArray_Clear") {
+                 "IColumnArray_GetColumn IColumnArray_Clear IPsdVarArray_GetAll IGenConstrArray_GetAll "
+                 "IAffineConeArray_GetAll") {
   auto l = c.arg<List>(0);
   if (!l) return c.fail(3, "Not an array");
   const std::string& f = c.meth;
