@@ -141,7 +141,7 @@ HANDLER(nlHelper, "INlHelper_Sqrt INlHelper_Exp INlHelper_Log INlHelper_Log10 IN
   return Val::of(nlExpr(m, fromNode(node(op, kids))));
 }
 HANDLER(nlVector, "new_NlExprVector NlExprVector_Add") {
-  if (c.meth == "new_NlExprVector") return Val::of(made(new List, "NlExprVector"));
+  if (c.name == "new_NlExprVector") return Val::of(made(new List, "NlExprVector"));
   auto l = c.arg<List>(0);
   auto e = c.arg<NlExpr>(1);
   if (!l || !e) return c.fail(3, "Not an expression");

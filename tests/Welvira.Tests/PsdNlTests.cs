@@ -131,6 +131,9 @@ namespace Welvira.Tests
             Assert.Equal(Math.Exp(2), nl.Pow(nl.Exp(1.0), 2.0).Evaluate(), 12);
             Assert.Equal(Math.Atan2(1, -1), nl.ATan2(nl.Abs(-1.0), -1.0).Evaluate(), 12);
             Assert.Equal(6.0, nl.Sum(nl.Floor(1.5), nl.Ceil(1.5), nl.Sqrt(9.0)).Evaluate(), 12);
+            var v = new NlExprVector();
+            foreach (INlExpr t in new[] { nl.Sqrt(4.0), nl.Log10(100.0), coptcswrap.CreateNlExpr1(-1.0) }) v.Add(t);
+            Assert.Equal(3.0, nl.Sum(v).Evaluate(), 12);
 
             IVar x = model.AddVar(0, 1, 0, 'C', "x");
             IVar y = model.AddVar(0, 1, 0, 'C', "y");
