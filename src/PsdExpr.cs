@@ -30,6 +30,7 @@ namespace Welvira
         public void AddTerm(PsdVar var, SymMatExpr expr)
         {
             _self.AddTerm(var.Get(), expr.Get());
+            WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
         }
 
         public IPsdExpr Get()

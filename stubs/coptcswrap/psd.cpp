@@ -525,6 +525,21 @@ HANDLER(psdExprOps, "IPsdExpr_AddConstant IPsdExpr_AddLinExpr IPsdExpr_AddMExpr 
   }
   return Pass;
 }
+// A matrix PSD expression's AddTerm(PsdVar, matrix): <C, X> added to every element.
+HANDLER(mPsdAddTerm, "IMPsdExpr0_AddTerm IMPsdExpr1_AddTerm IMPsdExpr2_AddTerm IMPsdExpr3_AddTerm") {
+  auto a = c.arg<Arr>(0);
+  auto v = elemArg(c, 1, F_PSDVAR);
+  MatTerms mt;
+  Model* mm;
+  if (!a || !v || !matArg(c, 2, mm, mt)) return Pass;
+  Term u;
+  for (auto& x : mt) u.psd[v->id][x.first] += x.second;
+  std::string bad = badDims(v->m, u);
+  if (!bad.empty()) return c.fail(3, bad);
+  for (auto& t : a->v) addScaled(t, u, 1);
+  if (!a->model) a->model = v->m;
+  return Val();
+}
 
 // PSD constraints.
 HANDLER(addPsdConstr, "IModel_AddPsdConstr") {

@@ -88,6 +88,7 @@ namespace Welvira.Tests
             Assert.Contains("outside", Assert.Throws<WelviraException>(() => Check(model)).Message);
 
             ISymMatrix two = model.AddEyeMat(2);
+            Assert.Contains("2-by-2", Assert.Throws<WelviraException>(() => X * (SymMatExpr)new SymMatrix(two)).Message);
             var e = new PsdExpr(0.0);
             e.Get().AddTerm(X.Get(), two);
             Assert.Contains("2-by-2", Assert.Throws<WelviraException>(() => Check(e.Get())).Message);
@@ -157,6 +158,10 @@ namespace Welvira.Tests
             MPsdConstr mc = psd;
             Assert.Equal("(2, 2)", mc.GetShape().ToString());
             Assert.Equal("[2 3]", mc[1].GetIdx().ToString());
+            var me = new MPsdExpr(new Shape(2));
+            var I = new SymMatrix(model.AddEyeMat(2));
+            me.AddTerm(X, I);
+            Assert.Equal("1 * M(" + I.Get().GetIdx() + ")", new SymMatExpr(me.GetItem(1).Get().GetCoeff(0)).ToString());
             IPsdConstraint c01 = model.GetPsdConstrByName("m(0,1)");
             Assert.Equal(4.0, c01.Get("UB"));
             IPsdConstrBuilder b = model.GetPsdConstrBuilder(c01);
