@@ -94,14 +94,14 @@ public class Shape : IDisposable
     return (long)_self.GetSize();
   }
 
-  public int GetStart(int i)
+  public long GetStart(int i)
   {
-    return _self.GetStart(i);
+    return (long)_self.GetStart(i);
   }
 
-  public int GetStride(int i)
+  public long GetStride(int i)
   {
-    return _self.GetStride(i);
+    return (long)_self.GetStride(i);
   }
 
   public Shape Expand(int axis = 0)

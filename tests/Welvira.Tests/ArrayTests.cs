@@ -33,6 +33,8 @@ namespace Welvira.Tests
             Assert.Equal("[[1 4]\n [20 5]\n [3 6]]", t.ToString());
             Assert.Equal("[4 5 6]", a[1].ToString());
             Assert.Equal(39.0, a.Sum().GetItem());
+            var s = new Shape(3, 4);
+            Assert.Equal(new[] { 4L, 1L }, new[] { s.GetStride(0), s.GetStride(1) });
         }
 
         [Fact]
