@@ -431,7 +431,7 @@ namespace Welvira
         {
             // The flat index is narrowed to a 32-bit unsigned value. The native element is
             // converted to T at run time through dynamic.
-            return _self.Item((uint)idx);
+            return (T)_self.Item((uint)idx);
         }
 
         /// <summary>

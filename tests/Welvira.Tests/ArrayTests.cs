@@ -45,6 +45,7 @@ namespace Welvira.Tests
             Assert.Equal("[3 1 2]", i.ToString());
             var l = new NdArray<long>(new Shape(2), 7L);
             Assert.Equal("[7 7]", l.ToString());
+            Assert.Equal(2.5f, new NdArray<float>(new[] { 1f, 2.5f }).GetItem(1));
             Assert.Equal("[3 3 1 1 2 2]", i.Repeat(2).ToString());
         }
 
