@@ -1,7 +1,7 @@
 namespace Welvira{
   internal static partial class BroadCastHelper{
     internal static MPsdExpr SubCast<T>(MPsdExpr left,NdArray<T> right){
-      dynamic p=_self.SubCast(left.Get(),right.Get());
+      dynamic p=_self.SubCast(left.Get(),Dbl(right));
       // Checked before returning, so a native failure is raised as the solver's exception instead
       // of passing back an unusable expression.
       WelviraException.CheckError(p.GetLastError(),p.GetErrorMessage());
@@ -10,22 +10,22 @@ namespace Welvira{
       return p;
     }
     internal static MQuadExpr SubCast<T>(MQuadExpr left,NdArray<T> right){
-      dynamic p=_self.SubCast(left.Get(),right.Get());
+      dynamic p=_self.SubCast(left.Get(),Dbl(right));
       WelviraException.CheckError(p.GetLastError(),p.GetErrorMessage());
       return p;
     }
     internal static MLinExpr DotCast<T>(MVar left,NdArray<T> right){
-      dynamic p=_self.DotCast(left.Get(),right.Get());
+      dynamic p=_self.DotCast(left.Get(),Dbl(right));
       WelviraException.CheckError(p.GetLastError(),p.GetErrorMessage());
       return p;
     }
     internal static MLinExpr DotCast<T>(MLinExpr left,NdArray<T> right){
-      dynamic p=_self.DotCast(left.Get(),right.Get());
+      dynamic p=_self.DotCast(left.Get(),Dbl(right));
       WelviraException.CheckError(p.GetLastError(),p.GetErrorMessage());
       return p;
     }
     internal static MPsdExpr DotCast<T>(MPsdExpr left,NdArray<T> right){
-      dynamic p=_self.DotCast(left.Get(),right.Get());
+      dynamic p=_self.DotCast(left.Get(),Dbl(right));
       WelviraException.CheckError(p.GetLastError(),p.GetErrorMessage());
       return p;
     }

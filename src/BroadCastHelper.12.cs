@@ -10,7 +10,7 @@ namespace Welvira {
         /// not at compile time.
         /// </summary>
         internal static MQuadExpr DotCast<T>(MQuadExpr left, NdArray<T> right) {
-            var b = _self.DotCast((dynamic) left.Get(), (dynamic) right.Get());
+            var b = _self.DotCast((dynamic) left.Get(), (dynamic) Dbl(right));
             // The helper reports failure through its last error rather than throwing, so this
             // check must run before its result is used or wrapped.
             WelviraException.CheckError(typeof(WelviraException), b.GetLastError(),

@@ -25,13 +25,13 @@ namespace Welvira
         }
         internal static MQuadExpr SubCast<T>(NdArray<T> left, MQuadExpr right)
         {
-            dynamic error = _self.SubCast(left.Get(), right.Get());
+            dynamic error = _self.SubCast(Dbl(left), right.Get());
             WelviraException.CheckError(error.GetLastError(), error.GetErrorMessage());
             return (MQuadExpr)error;
         }
         internal static MQuadExpr DotCast<T>(NdArray<T> left, MQuadExpr right)
         {
-            dynamic error = _self.DotCast(left.Get(), right.Get());
+            dynamic error = _self.DotCast(Dbl(left), right.Get());
             WelviraException.CheckError(error.GetLastError(), error.GetErrorMessage());
             return (MQuadExpr)error;
         }

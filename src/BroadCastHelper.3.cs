@@ -18,7 +18,7 @@ namespace Welvira {
       return obj;
     }
     internal static MPsdExpr PlusCast<T>(NdArray<T> left, MPsdExpr right) {
-      dynamic obj = _self.PlusCast(left.Get(), right.Get());
+      dynamic obj = _self.PlusCast(Dbl(left), right.Get());
       WelviraException.CheckError(obj.GetLastError(), obj.GetErrorMessage());
       return obj;
     }

@@ -15,13 +15,13 @@ namespace Welvira
         }
         internal static MPsdExpr SubCast<T>(NdArray<T> left, MPsdExpr right)
         {
-            var result = _self.SubCast(left.Get(), right.Get());
+            var result = _self.SubCast(Dbl(left), right.Get());
             WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;
         }
         internal static MPsdExpr DotCast<T>(NdArray<T> left, MPsdExpr right)
         {
-            var result = _self.DotCast(left.Get(), right.Get());
+            var result = _self.DotCast(Dbl(left), right.Get());
             WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;
         }

@@ -36,7 +36,7 @@ namespace Welvira{
         /// </summary>
         static internal MLinExpr PlusCast<T>(NdArray<T> left, MLinExpr right)
         {
-            dynamic ret = _self.PlusCast(left.Get(), right.Get());
+            dynamic ret = _self.PlusCast(Dbl(left), right.Get());
             WelviraException.CheckError(ret.GetLastError(), ret.GetErrorMessage());
             return ret;
         }

@@ -22,7 +22,7 @@ namespace Welvira{
         {
             // The array's element type is not constrained here; a left operand of any type goes to
             // the same broadcasting subtraction.
-            var result = _self.SubCast(left.Get(), right.Get());
+            var result = _self.SubCast(Dbl(left), right.Get());
             WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage()); 
             return result;
         }

@@ -8,7 +8,7 @@ namespace Welvira
         /// </summary>
         internal static MLinExpr DotCast<T>(NdArray<T> left, MLinExpr right)
         {
-            var res = _self.DotCast(right.Get(), left.Get());
+            var res = _self.DotCast(right.Get(), Dbl(left));
             // The native call reports failure on the result object rather than by throwing, so
             // skipping this check would hand back an invalid expression.
             WelviraException.CheckError(res.GetLastError(), res.GetErrorMessage());

@@ -7,7 +7,7 @@ namespace Welvira
             // The engine call is bound at runtime, and returning the dynamic result converts it to
             // the declared type, so a result of another type throws a binder exception at the
             // return.
-            dynamic retval = _self.PlusCast(left.Get(), right.Get());
+            dynamic retval = _self.PlusCast(Dbl(left), right.Get());
             // Checked before returning, so an engine failure raises a library error instead of
             // handing back a result that carries an error status.
             WelviraException.CheckError(retval.GetLastError(), retval.GetErrorMessage());

@@ -4,7 +4,7 @@ namespace Welvira
     {
         internal static MLinExpr SubCast<T>(NdArray<T> left, MVar right)
         {
-            dynamic ret = _self.SubCast(left.Get(), right.Get());
+            dynamic ret = _self.SubCast(Dbl(left), right.Get());
             // The error state is read from the returned object itself, so it is checked before the
             // result leaves this method.
             WelviraException.CheckError(ret.GetLastError(), ret.GetErrorMessage());
@@ -32,14 +32,14 @@ namespace Welvira
 
         internal static MLinExpr DotCast<T>(NdArray<T> left, MVar right)
         {
-            dynamic ret = _self.DotCast(left.Get(), right.Get());
+            dynamic ret = _self.DotCast(Dbl(left), right.Get());
             WelviraException.CheckError(ret.GetLastError(), ret.GetErrorMessage());
             return ret;
         }
 
         internal static MLinExpr PlusCast<T>(MVar left, NdArray<T> right)
         {
-            dynamic ret = _self.PlusCast(left.Get(), right.Get());
+            dynamic ret = _self.PlusCast(left.Get(), Dbl(right));
             WelviraException.CheckError(ret.GetLastError(), ret.GetErrorMessage());
             return ret;
         }

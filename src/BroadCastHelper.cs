@@ -12,6 +12,11 @@ namespace Welvira {
 		internal static void Cleanup() {
 			// Disposes the helper that all cast methods share.
 			_self.Dispose(); }
+		/// <summary>
+		/// The helper has no 64-bit integer overloads with matrix operands, so a long array meets it
+		/// as a double one.
+		/// </summary>
+		private static dynamic Dbl<T>(NdArray<T> a) => a is NdArray<long> l ? (l + 0.0).Get() : a.Get();
 		internal static MQuadExpr PlusCast(MVar left, MQuadExpr right) {
 			// Held as dynamic, so the conversion to MQuadExpr on return is resolved at runtime.
 			dynamic res = _self.PlusCast(left.Get(), right.Get());
@@ -31,7 +36,7 @@ namespace Welvira {
 			return res;
 		}
 		internal static MQuadExpr PlusCast<T>(NdArray<T> left, MQuadExpr right) {
-			dynamic res = _self.PlusCast(left.Get(), right.Get());
+			dynamic res = _self.PlusCast(Dbl(left), right.Get());
 			WelviraException.CheckError(res.GetLastError(), res.GetErrorMessage());
 			return res;
 		}

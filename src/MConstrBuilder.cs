@@ -79,7 +79,7 @@ namespace Welvira {
         public           void Set<T>
                                  ( MLinExpr expr, char sense, 
                                    NdArray<T> rhs            ) {
-         _self.Set(expr.Get(), sense, rhs.Get());
+         _self.Set(BroadCastHelper.SubCast(expr, rhs).Get(), sense, 0d);
           WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
                                                                    }
 

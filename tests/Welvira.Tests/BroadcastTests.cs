@@ -98,6 +98,13 @@ namespace Welvira.Tests
             m.AddMConstr((IMConstrBuilder2)(e >= 0.0).Get(), "r");
             Assert.Equal(6.0, m.GetCoeff(m.GetConstr(5), m.GetVar(5)));
             Assert.Equal(0.0, m.GetCoeff(m.GetConstr(5), m.GetVar(4)));
+            var lv = new NdArray<long>(new long[] { 1, 2, 3 });
+            m.AddMConstr((IMConstrBuilder2)((y + lv) <= 10.0).Get(), "l");
+            m.AddMConstr((IMConstrBuilder2)(y <= lv).Get(), "u");
+            Assert.Equal(1.0, m.GetCoeff(m.GetConstr(7), m.GetVar(1)));
+            Assert.Equal(8.0, m.GetConstr(7).Get("UB"));
+            Assert.Equal(1.0, m.GetCoeff(m.GetConstr(17), m.GetVar(5)));
+            Assert.Equal(3.0, m.GetConstr(17).Get("UB"));
             MQuadExpr q = y[0] * e;
             Assert.Equal(2, q.GetND());
             Assert.Equal("[-x(0,0) + 2 x(0,0) ^ 2, -x(0,1) + 4 x(0,1) ^ 2, -x(0,2) + 6 x(0,2) ^ 2]", (e[0] * (1.0 * y[0])).Represent());
@@ -145,6 +152,8 @@ namespace Welvira.Tests
             MConstrBuilder b = 2.0 >= e;
             Assert.Equal('L', b.GetSense());
             Assert.Equal("[[-1 -1 -1]\n [-1 -1 -1]]", b.GetExpr().Evaluate().ToString());
+            MConstrBuilder row = e <= new NdArray<double>(new double[] { 4, 5, 6 });
+            Assert.Equal("[[-3 -4 -5]\n [-3 -4 -5]]", row.GetExpr().Evaluate().ToString());
             var r = new MConstrBuilder(new Shape(2, 3));
             r.SetRange(e, 4.0);
             Assert.Equal('R', r.GetSense());
