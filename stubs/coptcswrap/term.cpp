@@ -22,8 +22,8 @@ bool multiply(const Term& t, const Term& u, Term& out, std::string& err) {
     return false;
   }
   out.c = t.c * u.c;
-  for (auto& x : t.lin) out.lin[x.first] += x.second * u.c;
-  for (auto& x : u.lin) out.lin[x.first] += x.second * t.c;
+  if (u.c) for (auto& x : t.lin) out.lin[x.first] += x.second * u.c;
+  if (t.c) for (auto& x : u.lin) out.lin[x.first] += x.second * t.c;
   for (auto& x : t.lin)
     for (auto& y : u.lin) out.quad[{std::min(x.first, y.first), std::max(x.first, y.first)}] += x.second * y.second;
   return true;

@@ -143,6 +143,11 @@ namespace Welvira.Tests
             q.AddQuadExpr(new MExpression(2.0), new MExpression(3.0));
             Assert.Equal(7.0, q.Evaluate());
             Assert.Equal("[7 7 7]", Mat.Repeat(new MQExpression(7.0), 3).Evaluate().ToString());
+            var (m, _) = ModelWith(new Shape(2));
+            IQuadExpr sq = coptcswrap.CreateQuadExpr1(5);
+            sq.AddTerm(m.GetVar(0), m.GetVar(0), 1);
+            sq.AddTerm(m.GetVar(1), 4);
+            Assert.Equal(1u, sq.GetLinExpr().Size());
         }
 
         [Fact]
