@@ -366,7 +366,10 @@ HANDLER(represent, "Represent") {
   if (!a || !numeric(a)) return Pass;
   std::ostringstream o;
   nested(o, a, 0, 0, strides(a->d), 0);
-  return Val::of(o.str());
+  std::string s = o.str();
+  size_t max = (size_t)c.a[1].integer();
+  if (s.size() > max) s = s.substr(0, max) + "...";
+  return Val::of(s);
 }
 
 }  // namespace stub

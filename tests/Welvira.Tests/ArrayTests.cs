@@ -26,6 +26,7 @@ namespace Welvira.Tests
             Assert.Equal(6.0, a.GetItem(5));
             a.SetItem(1, 20);
             Assert.Equal("[[1 20 3]\n [4 5 6]]", a.ToString());
+            Assert.Equal("[[1 20 3]...", a.Represent(9));
 
             var r = a.Reshape(new Shape(3, 2));
             Assert.Equal("[[1 20]\n [3 4]\n [5 6]]", r.ToString());
