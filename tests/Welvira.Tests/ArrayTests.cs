@@ -26,6 +26,7 @@ namespace Welvira.Tests
             Assert.Equal(6.0, a.GetItem(5));
             a.SetItem(1, 20);
             Assert.Equal("[[1 20 3]\n [4 5 6]]", a.ToString());
+            Assert.Equal("[[1 20 3]...", a.Represent(9));
 
             var r = a.Reshape(new Shape(3, 2));
             Assert.Equal("[[1 20]\n [3 4]\n [5 6]]", r.ToString());
@@ -33,6 +34,8 @@ namespace Welvira.Tests
             Assert.Equal("[[1 4]\n [20 5]\n [3 6]]", t.ToString());
             Assert.Equal("[4 5 6]", a[1].ToString());
             Assert.Equal(39.0, a.Sum().GetItem());
+            var s = new Shape(3, 4);
+            Assert.Equal(new[] { 4L, 1L }, new[] { s.GetStride(0), s.GetStride(1) });
         }
 
         [Fact]
@@ -43,6 +46,7 @@ namespace Welvira.Tests
             Assert.Equal("[3 1 2]", i.ToString());
             var l = new NdArray<long>(new Shape(2), 7L);
             Assert.Equal("[7 7]", l.ToString());
+            Assert.Equal(2.5f, new NdArray<float>(new[] { 1f, 2.5f }).GetItem(1));
             Assert.Equal("[3 3 1 1 2 2]", i.Repeat(2).ToString());
         }
 
