@@ -60,6 +60,85 @@ HANDLER(addCone, "IModel_AddCone IModel_AddCones IModel_AddExpCone IModel_AddExp
   return many ? Val::of(l) : Val::of(l->items[0]);
 }
 
+// LoadCone (n, types, dims, idx) and LoadExpCone (n, types, idx): cones over the variables at the
+// indexes idx lists, cone after cone.
+static std::string loadCones(Model* m, Family fam, int n, const int* types, const int* dims, const int* idx) {
+  if (n < 0 || (n && (!types || !idx || (fam == F_CONE && !dims)))) return "The cones' types, sizes or members are missing";
+  std::vector<Elem> cones(n);
+  for (int k = 0, at = 0; k < n; k++) {
+    for (int i = 0; i < (dims ? dims[k] : 3); i++, at++) {
+      int id = m->idAt(F_VAR, idx[at]);
+      if (id < 0) return "Variable index " + std::to_string(idx[at]) + " is out of range";
+      cones[k].vars.push_back(id);
+    }
+    cones[k].type = (char)types[k];
+    std::string err = coneError(fam, types[k], cones[k].vars.size());
+    if (!err.empty()) return err;
+  }
+  for (Elem& e : cones) m->f[fam].push_back(e);
+  return "";
+}
+HANDLER(loadCone, "IModel_LoadCone IModel_LoadExpCone") {
+  Model* m = c.arg<Model>(0);
+  if (!m) return c.fail(3, "Not a model");
+  bool exp = c.meth == "LoadExpCone";
+  std::string err = loadCones(m, exp ? F_EXPCONE : F_CONE, (int)c.a[1].integer(), (int*)c.a[2].p,
+                              exp ? nullptr : (int*)c.a[3].p, (int*)c.a[exp ? 3 : 4].p);
+  return err.empty() ? Val() : c.fail(3, err);
+}
+// LoadConeMatrix: a whole conic problem by columns (free, of colType), its rows in blocks: row i
+// says (A x)_i - rowRhs_i is free, >= 0, within [boxLower, boxUpper], or, in a cone, rotated cone
+// or exponential cone block, equals a new free variable, that cone's member. Dual exponential
+// cones, power cones and PSD blocks have no element here.
+HANDLER(loadConeMatrix, "IModel_LoadConeMatrix") {
+  Model* m = c.arg<Model>(0);
+  if (!m) return c.fail(3, "Not a model");
+  auto n = [&](int k) { return (int)c.a[k].integer(); };
+  const char* none[] = {"dual exponential cones", "primal power cones", "dual power cones", "PSD blocks"};
+  std::string no;
+  for (int k = 0; k < 4; k++)
+    if (n(9 + k) > 0) no += (no.empty() ? "" : ", ") + std::string(none[k]);
+  if (!no.empty()) return c.fail(5, "LoadConeMatrix: " + no + " are not served by the native stand-in");
+  int nCol = n(1), nRow = n(2), lin = n(3) + n(4) + n(5), rows = lin + 3 * n(8);
+  std::vector<int> types, dims;
+  for (int t = 1; t <= 2; t++)  // cones, rotated cones
+    for (int k = 0; k < n(5 + t); k++) {
+      int* d = (int*)c.a[24 + t].p;
+      types.push_back(t);
+      dims.push_back(d ? d[k] : 0);
+      rows += dims.back();
+      std::string err = coneError(F_CONE, t, dims.back() < 0 ? 0 : dims.back());
+      if (!err.empty()) return c.fail(3, err);
+    }
+  if (nCol < 0 || rows != nRow) return c.fail(3, "The blocks' rows don't add up to nRow");
+  const double *rhs = (double*)c.a[22].p, *bl = (double*)c.a[23].p, *bu = (double*)c.a[24].p;
+  std::vector<double> lo(nRow), hi(nRow), colLb(nCol, -INF);
+  for (int i = 0, b = -n(3) - n(4); i < nRow; i++, b++) {
+    double r = rhs ? rhs[i] : 0;
+    lo[i] = i < n(3) ? -INF : b >= 0 && i < lin ? r + (bl ? bl[b] : -INF) : r;
+    hi[i] = i < n(3) + n(4) ? INF : i < lin ? r + (bu ? bu[b] : INF) : r;
+  }
+  dispatch("IModel_LoadMatrix", "void", {c.a[0], c.a[1], c.a[2], c.a[14], c.a[18], c.a[19], c.a[20], c.a[21],
+                                         Val::of((void*)lo.data()), Val::of((void*)hi.data()), Val::of((void*)colLb.data()),
+                                         Val::of((void*)nullptr), c.a[32]});
+  if (!m->err) dispatch("IModel_LoadQ", "void", {c.a[0], c.a[13], c.a[15], c.a[16], c.a[17]});
+  if (m->err) return c.fail(m->err, m->msg);
+  m->f[F_CONE].clear();
+  m->f[F_EXPCONE].clear();
+  std::vector<int> idx, exps(n(8), 3);
+  for (int i = lin; i < nRow; i++) {
+    Elem v;
+    v.lb = -INF;
+    m->f[F_CONSTR][i].expr.lin[addElem(m, F_VAR, v, "IVar")->id] = -1;
+    idx.push_back(nCol + i - lin);
+  }
+  loadCones(m, F_CONE, (int)types.size(), types.data(), dims.data(), idx.data());
+  loadCones(m, F_EXPCONE, n(8), exps.data(), nullptr, idx.data() + (nRow - lin - 3 * n(8)));
+  if (int* out = (int*)c.a[33].p)
+    for (int i = 0; i < nRow; i++) out[i] = i;
+  return Val();
+}
+
 // Affine cones: rows are affine expressions, linear or with PSD terms.
 static std::vector<Term>& rows(Elem& e) {
   if (!e.ext) e.ext = std::make_shared<std::vector<Term>>();

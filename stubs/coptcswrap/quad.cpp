@@ -375,6 +375,24 @@ HANDLER(quadObjective, "IModel_SetQuadObjective IModel_GetQuadObjective") {
   m->objsense = (int)c.a[2].integer();
   return Val();
 }
+// DelQuadObj drops the objective's quadratic part; LoadQ (n, rows, cols, elems) sets it from
+// triplets over the variables at those indexes.
+HANDLER(loadQ, "IModel_DelQuadObj IModel_LoadQ") {
+  Model* m = c.arg<Model>(0);
+  if (!m) return c.fail(3, "Not a model");
+  bool load = c.meth == "LoadQ";
+  int n = load ? (int)c.a[1].integer() : 0, *row = load ? (int*)c.a[2].p : nullptr, *col = load ? (int*)c.a[3].p : nullptr;
+  double* elem = load ? (double*)c.a[4].p : nullptr;
+  if (n < 0 || (n && (!row || !col || !elem))) return c.fail(3, "The triplets are missing");
+  std::map<std::pair<int, int>, double> q;
+  for (int k = 0; k < n; k++) {
+    int i = m->idAt(F_VAR, row[k]), j = m->idAt(F_VAR, col[k]);
+    if (i < 0 || j < 0) return c.fail(3, "Variable index out of range");
+    q[{std::min(i, j), std::max(i, j)}] += elem[k];
+  }
+  m->objective.quad = q;
+  return Val();
+}
 
 // A quadratic constraint's attributes: the slack and dual of the model's solution.
 static std::string qAttr(const Ref* r, const std::string& name, double& v) {
