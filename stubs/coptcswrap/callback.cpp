@@ -138,28 +138,39 @@ HANDLER(proxyInterrupt, "ICallbackProxy_Interrupt") {
   extra(s.m).interrupt = true;
   return Val();
 }
+// The rows of AddLazyConstr(s) and AddUserCut(s), the proxy's and the model's alike: (lhs, sense,
+// rhs), (lhs, sense, rhs expression), a builder, or builders.
+static bool rowsArg(const Call& c, std::vector<CutRow>& rows) {
+  if (c.meth.back() == 's' || c.ovl == 2) return builderRows(c.a[1].obj(), rows);
+  Arr *l = c.arg<Arr>(1), *r = c.ovl == 1 ? c.arg<Arr>(3) : nullptr;
+  if (!l || l->v.size() != 1 || (c.ovl == 1 && (!r || r->v.size() != 1))) return false;
+  Term t = l->v[0];
+  if (r) addScaled(t, r->v[0], -1);
+  rows.resize(1);
+  return rowOf(t, (char)c.a[2].integer(), c.ovl == 0 ? c.a[3].dbl() : 0, 0, rows[0]);
+}
 // Lazy constraints restart the branch and cut with them; user cuts go to GLPK's next cut round.
 HANDLER(proxyRows, "ICallbackProxy_AddLazyConstr ICallbackProxy_AddLazyConstrs ICallbackProxy_AddUserCut ICallbackProxy_AddUserCuts") {
   PROXY;
   std::vector<CutRow> rows;
-  bool ok;
-  if (c.meth.back() == 's' || c.ovl == 2) {
-    ok = builderRows(c.a[1].obj(), rows);
-  } else {
-    Arr *l = c.arg<Arr>(1), *r = c.ovl == 1 ? c.arg<Arr>(3) : nullptr;
-    ok = l && l->v.size() == 1 && (c.ovl == 0 || (r && r->v.size() == 1));
-    if (ok) {
-      Term t = l->v[0];
-      if (r) addScaled(t, r->v[0], -1);
-      rows.resize(1);
-      ok = rowOf(t, (char)c.a[2].integer(), c.ovl == 0 ? c.a[3].dbl() : 0, 0, rows[0]);
-    }
-  }
-  if (!ok) return c.fail(3, "The constraint is not linear, or its sense is unknown");
+  if (!rowsArg(c, rows)) return c.fail(3, "The constraint is not linear, or its sense is unknown");
   for (const CutRow& r : rows)
     for (auto& t : r.lin)
       if (!colOf(s, t.first)) return c.fail(3, "The constraint has a variable that is not in the model");
   auto& to = c.meth.find("Lazy") != std::string::npos ? s.lazy : s.cuts;
+  to.insert(to.end(), rows.begin(), rows.end());
+  return Val();
+}
+// The model's own are kept for its MIP solves, which take both kinds as rows.
+HANDLER(modelRows, "IModel_AddLazyConstr IModel_AddLazyConstrs IModel_AddUserCut IModel_AddUserCuts") {
+  Model* m = c.arg<Model>(0);
+  if (!m) return c.fail(3, "The model is not valid");
+  std::vector<CutRow> rows;
+  if (!rowsArg(c, rows)) return c.fail(3, "The constraint is not linear, or its sense is unknown");
+  for (const CutRow& r : rows)
+    for (auto& t : r.lin)
+      if (m->position(F_VAR, t.first) < 0) return c.fail(3, "The constraint has a variable that is not in the model");
+  auto& to = c.meth.find("Lazy") != std::string::npos ? extra(m).lazy : extra(m).cuts;
   to.insert(to.end(), rows.begin(), rows.end());
   return Val();
 }

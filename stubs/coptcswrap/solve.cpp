@@ -215,6 +215,9 @@ static void solve(Model* m, bool lpOnly) {
   s.m = m;
   s.P = toGlp(m, lpOnly, s.cols, s.rows);
   bool mip = glp_get_num_int(s.P) > 0, bad = false;
+  if (mip)  // the model's lazy constraints and user cuts are rows of a MIP solve
+    for (auto* l : {&x.lazy, &x.cuts})
+      for (const CutRow& u : *l) addRow(s.P, s.cols, u.lin, u.lb, u.ub, l == &x.lazy ? "lazy" : "cut");
   for (int j = 1; j <= glp_get_num_cols(s.P); j++) bad |= glp_get_col_lb(s.P, j) > glp_get_col_ub(s.P, j);
   for (int i = 1; i <= glp_get_num_rows(s.P); i++) bad |= glp_get_row_lb(s.P, i) > glp_get_row_ub(s.P, i);
   if (nonlinear(m) || !blend(m, s)) {
@@ -483,6 +486,12 @@ HANDLER(getSolution, "IModel_GetSolution IModel_GetLpSolution IModel_SetLpSoluti
   if (set) m->hasSolution = extra(m).hasLp = true;
   return Val();
 }
+// PSD and LMI results: a model with such parts is never solved here.
+HANDLER(psdSolution, "IModel_GetPsdSolution IModel_GetLmiSolution") {
+  MODEL;
+  if (!m->hasSolution || nonlinear(m)) return c.fail(4, "No solution is available");
+  return Val();
+}
 HANDLER(basis, "IModel_GetColBasis IModel_GetRowBasis IModel_SetBasis IModel_SetSlackBasis") {
   MODEL;
   std::vector<int> vars = m->live(F_VAR), rows = m->live(F_CONSTR);
@@ -562,6 +571,7 @@ HANDLER(modelActs, "IModel_Interrupt IModel_Reset IModel_Clear IModel_Clone") {
   if (c.meth == "Clone") {
     Model* n = new Model;
     *n = *m;
+    extra(n) = extra(m);
     return Val::of(n);
   }
   clearResults(m);
@@ -575,6 +585,8 @@ HANDLER(modelActs, "IModel_Interrupt IModel_Reset IModel_Clear IModel_Clone") {
     m->objective = Term();
     m->objsense = 1;
     x.objs.clear();
+    x.lazy.clear();
+    x.cuts.clear();
   }
   return Val();
 }

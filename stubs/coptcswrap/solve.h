@@ -36,12 +36,13 @@ struct ObjectiveN {
 };
 
 // What a model keeps beyond model.h: the last solve's kind and statuses, starts, objectives N,
-// callbacks and log.
+// lazy constraints and user cuts, callbacks and log.
 struct SolveState {
   int lpStatus = 0, mipStatus = 0;
   bool hasLp = false, hasBasis = false;
   std::map<int, double> pending, start;  // MIP start: set, and loaded (var id -> value)
   std::map<int, ObjectiveN> objs;
+  std::vector<CutRow> lazy, cuts;  // the model's lazy constraints and user cuts
   CbDirector* cb = nullptr;
   int cbctx = 0;
   CbDirector* log = nullptr;
