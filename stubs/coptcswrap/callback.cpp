@@ -230,7 +230,11 @@ HANDLER(proxyValues, "ICallbackProxy_GetIncumbent ICallbackProxy_GetSolution ICa
   return Val::of((int)l->items.size());
 }
 // A solution of the caller's: set, then loaded in MIPRELAX as a heuristic one, returning its
-// objective if GLPK takes it, or INF if not (infeasible or not better).
+// objective if GLPK takes it, or INF if not (infeasible or not better). GLPK checks integrality
+// only: the bounds of the model's variables and the node's rows are checked here.
+static bool within(double v, double lb, double ub) {
+  return v >= lb - 1e-6 * (1 + std::fabs(lb)) && v <= ub + 1e-6 * (1 + std::fabs(ub));
+}
 HANDLER(proxySetSolution, "ICallbackProxy_SetSolution ICallbackProxy_LoadSolution") {
   PROXY;
   if (c.meth == "SetSolution") {
@@ -252,7 +256,19 @@ HANDLER(proxySetSolution, "ICallbackProxy_SetSolution ICallbackProxy_LoadSolutio
     obj += x[j + 1] * glp_get_obj_coef(s.P, (int)j + 1);
   }
   p->sol.clear();
-  return Val::of(glp_ios_heur_sol(s.T, x.data()) == 0 ? obj : INF);
+  bool ok = true;
+  for (size_t j = 0; j < s.cols.size(); j++) {
+    const Elem& e = s.m->f[F_VAR][s.cols[j]];
+    ok &= within(x[j + 1], e.type == 'B' ? std::max(e.lb, 0.0) : e.lb, e.type == 'B' ? std::min(e.ub, 1.0) : e.ub);
+  }
+  std::vector<int> ind(s.cols.size() + 1);
+  std::vector<double> val(s.cols.size() + 1);
+  for (int i = 1; ok && i <= glp_get_num_rows(s.P); i++) {
+    double a = 0;
+    for (int k = glp_get_mat_row(s.P, i, ind.data(), val.data()); k > 0; k--) a += val[k] * x[ind[k]];
+    ok = within(a, glp_get_row_lb(s.P, i), glp_get_row_ub(s.P, i));
+  }
+  return Val::of(ok && glp_ios_heur_sol(s.T, x.data()) == 0 ? obj : INF);
 }
 
 }  // namespace stub

@@ -103,12 +103,13 @@ namespace Welvira.Tests
         class Heuristic : CallbackBase
         {
             public Var[] Xs;
+            public double[] Point = { 1, 0, 1, 0, 0 };
             public List<double> Loaded = new List<double>();
 
             public override void callback()
             {
                 AddUserCut(new Expr(Xs[4].Get(), 1), 'L', 1);
-                for (int i = 0; i < Xs.Length; i++) SetSolution(Xs[i], i == 0 || i == 2 ? 1 : 0);
+                for (int i = 0; i < Xs.Length; i++) SetSolution(Xs[i], Point[i]);
                 Loaded.Add(LoadSolution());
             }
         }
@@ -122,6 +123,12 @@ namespace Welvira.Tests
             m.Solve();
             Assert.Equal(8, cb.Loaded[0], 9);  // a and c, taken as the first incumbent
             Assert.Equal(1e30, cb.Loaded[cb.Loaded.Count - 1]);  // no longer better
+            Assert.Equal(15, m.GetDblAttr(DblAttr.BestObj), 9);
+
+            var all = new Heuristic { Xs = xs, Point = new double[] { 1, 1, 1, 1, 1 } };
+            m.SetCallback(all, MipRelax);
+            m.Solve();
+            Assert.Equal(1e30, all.Loaded[0]);  // breaks the row: not taken
             Assert.Equal(15, m.GetDblAttr(DblAttr.BestObj), 9);
         }
 
