@@ -138,28 +138,39 @@ HANDLER(proxyInterrupt, "ICallbackProxy_Interrupt") {
   extra(s.m).interrupt = true;
   return Val();
 }
+// The rows of AddLazyConstr(s) and AddUserCut(s), the proxy's and the model's alike: (lhs, sense,
+// rhs), (lhs, sense, rhs expression), a builder, or builders.
+static bool rowsArg(const Call& c, std::vector<CutRow>& rows) {
+  if (c.meth.back() == 's' || c.ovl == 2) return builderRows(c.a[1].obj(), rows);
+  Arr *l = c.arg<Arr>(1), *r = c.ovl == 1 ? c.arg<Arr>(3) : nullptr;
+  if (!l || l->v.size() != 1 || (c.ovl == 1 && (!r || r->v.size() != 1))) return false;
+  Term t = l->v[0];
+  if (r) addScaled(t, r->v[0], -1);
+  rows.resize(1);
+  return rowOf(t, (char)c.a[2].integer(), c.ovl == 0 ? c.a[3].dbl() : 0, 0, rows[0]);
+}
 // Lazy constraints restart the branch and cut with them; user cuts go to GLPK's next cut round.
 HANDLER(proxyRows, "ICallbackProxy_AddLazyConstr ICallbackProxy_AddLazyConstrs ICallbackProxy_AddUserCut ICallbackProxy_AddUserCuts") {
   PROXY;
   std::vector<CutRow> rows;
-  bool ok;
-  if (c.meth.back() == 's' || c.ovl == 2) {
-    ok = builderRows(c.a[1].obj(), rows);
-  } else {
-    Arr *l = c.arg<Arr>(1), *r = c.ovl == 1 ? c.arg<Arr>(3) : nullptr;
-    ok = l && l->v.size() == 1 && (c.ovl == 0 || (r && r->v.size() == 1));
-    if (ok) {
-      Term t = l->v[0];
-      if (r) addScaled(t, r->v[0], -1);
-      rows.resize(1);
-      ok = rowOf(t, (char)c.a[2].integer(), c.ovl == 0 ? c.a[3].dbl() : 0, 0, rows[0]);
-    }
-  }
-  if (!ok) return c.fail(3, "The constraint is not linear, or its sense is unknown");
+  if (!rowsArg(c, rows)) return c.fail(3, "The constraint is not linear, or its sense is unknown");
   for (const CutRow& r : rows)
     for (auto& t : r.lin)
       if (!colOf(s, t.first)) return c.fail(3, "The constraint has a variable that is not in the model");
   auto& to = c.meth.find("Lazy") != std::string::npos ? s.lazy : s.cuts;
+  to.insert(to.end(), rows.begin(), rows.end());
+  return Val();
+}
+// The model's own are kept for its MIP solves, which take both kinds as rows.
+HANDLER(modelRows, "IModel_AddLazyConstr IModel_AddLazyConstrs IModel_AddUserCut IModel_AddUserCuts") {
+  Model* m = c.arg<Model>(0);
+  if (!m) return c.fail(3, "The model is not valid");
+  std::vector<CutRow> rows;
+  if (!rowsArg(c, rows)) return c.fail(3, "The constraint is not linear, or its sense is unknown");
+  for (const CutRow& r : rows)
+    for (auto& t : r.lin)
+      if (m->position(F_VAR, t.first) < 0) return c.fail(3, "The constraint has a variable that is not in the model");
+  auto& to = c.meth.find("Lazy") != std::string::npos ? extra(m).lazy : extra(m).cuts;
   to.insert(to.end(), rows.begin(), rows.end());
   return Val();
 }
@@ -219,7 +230,11 @@ HANDLER(proxyValues, "ICallbackProxy_GetIncumbent ICallbackProxy_GetSolution ICa
   return Val::of((int)l->items.size());
 }
 // A solution of the caller's: set, then loaded in MIPRELAX as a heuristic one, returning its
-// objective if GLPK takes it, or INF if not (infeasible or not better).
+// objective if GLPK takes it, or INF if not (infeasible or not better). GLPK checks integrality
+// only: the bounds of the model's variables and the node's rows are checked here.
+static bool within(double v, double lb, double ub) {
+  return v >= lb - 1e-6 * (1 + std::fabs(lb)) && v <= ub + 1e-6 * (1 + std::fabs(ub));
+}
 HANDLER(proxySetSolution, "ICallbackProxy_SetSolution ICallbackProxy_LoadSolution") {
   PROXY;
   if (c.meth == "SetSolution") {
@@ -241,7 +256,19 @@ HANDLER(proxySetSolution, "ICallbackProxy_SetSolution ICallbackProxy_LoadSolutio
     obj += x[j + 1] * glp_get_obj_coef(s.P, (int)j + 1);
   }
   p->sol.clear();
-  return Val::of(glp_ios_heur_sol(s.T, x.data()) == 0 ? obj : INF);
+  bool ok = true;
+  for (size_t j = 0; j < s.cols.size(); j++) {
+    const Elem& e = s.m->f[F_VAR][s.cols[j]];
+    ok &= within(x[j + 1], e.type == 'B' ? std::max(e.lb, 0.0) : e.lb, e.type == 'B' ? std::min(e.ub, 1.0) : e.ub);
+  }
+  std::vector<int> ind(s.cols.size() + 1);
+  std::vector<double> val(s.cols.size() + 1);
+  for (int i = 1; ok && i <= glp_get_num_rows(s.P); i++) {
+    double a = 0;
+    for (int k = glp_get_mat_row(s.P, i, ind.data(), val.data()); k > 0; k--) a += val[k] * x[ind[k]];
+    ok = within(a, glp_get_row_lb(s.P, i), glp_get_row_ub(s.P, i));
+  }
+  return Val::of(ok && glp_ios_heur_sol(s.T, x.data()) == 0 ? obj : INF);
 }
 
 }  // namespace stub
