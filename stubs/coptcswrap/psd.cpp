@@ -62,6 +62,16 @@ static std::string dimText(int d) { return std::to_string(d) + "-by-" + std::to_
 
 // Elements.
 static Ref* elemArg(const Call& c, size_t n, Family fam) { auto r = c.arg<Ref>(n); return r && r->fam == fam ? r : nullptr; }
+// Adds to u the term <C, X> of the PSD variable X at argument n and the matrix C after it; null
+// when they aren't such.
+static Ref* psdTerm(const Call& c, size_t n, Term& u) {
+  auto v = elemArg(c, n, F_PSDVAR);
+  MatTerms mt;
+  Model* mm;
+  if (!v || !matArg(c, n + 1, mm, mt)) return nullptr;
+  for (auto& x : mt) u.psd[v->id][x.first] += x.second;
+  return v;
+}
 static int psdDim(const Model* m, int id) { auto& e = m->f[F_PSDVAR][id]; return e.ext ? *(int*)e.ext.get() : 0; }
 static Arr* psdExpr(Model* m, const Term& t) { Arr* a = newArr(K_PSD, {}); a->cls = "IPsdExpr"; a->model = m; a->v[0] = t; return a; }
 static Arr* scalar(const Call& c, size_t n) { auto a = c.arg<Arr>(n); return a && a->size() == 1 ? a : nullptr; }
@@ -421,12 +431,9 @@ HANDLER(createPsdExpr, "CreatePsdExpr1 CreatePsdExpr2 CreatePsdExpr3 CreatePsdEx
     m = (Model*)a->model;
     t = a->v[0];
   } else {
-    auto v = elemArg(c, 0, F_PSDVAR);
-    MatTerms mt;
-    Model* mm;
-    if (!v || !matArg(c, 1, mm, mt)) return c.fail(3, "Not a semidefinite variable and a matrix");
+    auto v = psdTerm(c, 0, t);
+    if (!v) return c.fail(3, "Not a semidefinite variable and a matrix");
     m = v->m;
-    for (auto& x : mt) t.psd[v->id][x.first] += x.second;
     std::string bad = badDims(m, t);
     if (!bad.empty()) return c.fail(3, bad);
   }
@@ -494,11 +501,8 @@ HANDLER(psdExprOps, "IPsdExpr_AddConstant IPsdExpr_AddLinExpr IPsdExpr_AddMExpr 
   if (c.meth == "AddTerm") {
     Term u;
     if (auto v = elemArg(c, 1, F_VAR)) { u.lin[v->id] = c.a[2].dbl(); return add(v->m, u, 1); }
-    auto v = elemArg(c, 1, F_PSDVAR);
-    MatTerms mt;
-    Model* mm;
-    if (!v || !matArg(c, 2, mm, mt)) return c.fail(3, "Not a variable and a coefficient");
-    for (auto& x : mt) u.psd[v->id][x.first] += x.second;
+    auto v = psdTerm(c, 1, u);
+    if (!v) return c.fail(3, "Not a variable and a coefficient");
     return add(v->m, u, 1);
   }
   if (c.meth == "AddTerms") {
@@ -530,12 +534,9 @@ HANDLER(psdExprOps, "IPsdExpr_AddConstant IPsdExpr_AddLinExpr IPsdExpr_AddMExpr 
 // A matrix PSD expression's AddTerm(PsdVar, matrix): <C, X> added to every element.
 HANDLER(mPsdAddTerm, "IMPsdExpr0_AddTerm IMPsdExpr1_AddTerm IMPsdExpr2_AddTerm IMPsdExpr3_AddTerm") {
   auto a = c.arg<Arr>(0);
-  auto v = elemArg(c, 1, F_PSDVAR);
-  MatTerms mt;
-  Model* mm;
-  if (!a || !v || !matArg(c, 2, mm, mt)) return Pass;
   Term u;
-  for (auto& x : mt) u.psd[v->id][x.first] += x.second;
+  auto v = psdTerm(c, 1, u);
+  if (!a || !v) return Pass;
   std::string bad = badDims(v->m, u);
   if (!bad.empty()) return c.fail(3, bad);
   for (auto& t : a->v) addScaled(t, u, 1);
