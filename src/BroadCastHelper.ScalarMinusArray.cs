@@ -11,12 +11,12 @@ namespace Welvira
         {
             // Shape-less array lets the backend broadcast the scalar across right.
             var left = new NdArray<int>(new Shape(), a);
-            var task = _self.SubCasting(left.Get(), right.Get());
+            var result = _self.SubCasting(left.Get(), right.Get());
 
-            // Throws before wrapping, so a failed task never becomes an array.
-            WelviraException.CheckError(task.GetLastError(), task.GetErrorMessage());
+            // Throws before wrapping, so a failed result never becomes an array.
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
 
-            return new NdArray<T>(task);
+            return new NdArray<T>(result);
         }
 
         /// <summary>
@@ -25,11 +25,11 @@ namespace Welvira
         internal static NdArray<double> SubCast<T>(double a, NdArray<T> right)
         {
             var left = new NdArray<double>(new Shape(), a);
-            var task = _self.SubCasting(left.Get(), right.Get());
+            var result = _self.SubCasting(left.Get(), right.Get());
 
-            WelviraException.CheckError(task.GetLastError(), task.GetErrorMessage());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
 
-            return new NdArray<double>(task);
+            return new NdArray<double>(result);
         }
 #endregion
     }

@@ -9,38 +9,38 @@ namespace Welvira
         /// </summary>
         internal static MQuadExpr SubCast(MLinExpr left, MQuadExpr right)
         {
-            dynamic error = _self.SubCast(left.Get(), right.Get());
+            dynamic result = _self.SubCast(left.Get(), right.Get());
             // Check the engine's error state before casting, so a failed operation is reported
             // through WelviraException.CheckError.
-            WelviraException.CheckError(error.GetLastError(), error.GetErrorMessage());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
             // The one dynamic value carries both the error state and the result; the cast is bound
             // at run time.
-            return (MQuadExpr)error;
+            return (MQuadExpr)result;
         }
         internal static MQuadExpr SubCast(MQuadExpr left, MQuadExpr right)
         {
-            dynamic error = _self.SubCast(left.Get(), right.Get());
-            WelviraException.CheckError(error.GetLastError(), error.GetErrorMessage());
-            return (MQuadExpr)error;
+            dynamic result = _self.SubCast(left.Get(), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return (MQuadExpr)result;
         }
         internal static MQuadExpr SubCast<T>(NdArray<T> left, MQuadExpr right)
         {
-            dynamic error = _self.SubCast(Dbl(left), right.Get());
-            WelviraException.CheckError(error.GetLastError(), error.GetErrorMessage());
-            return (MQuadExpr)error;
+            dynamic result = _self.SubCast(Dbl(left), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return (MQuadExpr)result;
         }
         internal static MQuadExpr DotCast<T>(NdArray<T> left, MQuadExpr right)
         {
-            dynamic error = _self.DotCast(Dbl(left), right.Get());
-            WelviraException.CheckError(error.GetLastError(), error.GetErrorMessage());
-            return (MQuadExpr)error;
+            dynamic result = _self.DotCast(Dbl(left), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return (MQuadExpr)result;
         }
 
         internal static MPsdExpr PlusCast(MVar left, MPsdExpr right)
         {
-            dynamic error = _self.PlusCast(left.Get(), right.Get());
-            WelviraException.CheckError(error.GetLastError(), error.GetErrorMessage());
-            return (MPsdExpr)error;
+            dynamic result = _self.PlusCast(left.Get(), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return (MPsdExpr)result;
         }
         #endregion
     }

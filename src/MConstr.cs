@@ -73,11 +73,11 @@ public class MConstr : IDisposable {
     return _self.Flatten();
   } 
   public MConstr Reshape(Shape shp) {
-    dynamic meshgrid = _self.Reshape(shp.Get());
+    dynamic result = _self.Reshape(shp.Get());
     // Reshape reports failure on the returned object rather than by throwing, so its error state
     // must be checked before the result is used.
-    WelviraException.CheckError(meshgrid.GetLastError(), meshgrid.GetErrorMessage());
-    return meshgrid;
+    WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+    return result;
   }
   public MConstr Squeeze(int axis = 0) {
     return MHelper.Squeeze(this, axis); 
@@ -101,9 +101,9 @@ public class MConstr : IDisposable {
     return _self.Item((UInt32) idx);
   } 
   public MConstr GetItem(View view) {
-    dynamic meshgrid = _self.Item(view.Get());
-    WelviraException.CheckError(meshgrid.GetLastError(), meshgrid.GetErrorMessage());
-    return meshgrid;
+    dynamic result = _self.Item(view.Get());
+    WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+    return result;
   }
   public MConstr Pick(NdArray<int> indexes) {
     return _self.Pick(indexes.Get());
@@ -114,10 +114,10 @@ public class MConstr : IDisposable {
   public MConstr this[long idx] { 
     get {
       View view = Mat.MakeView[idx];
-      dynamic meshgrid = _self.Item(view.Get());
-      WelviraException.CheckError(meshgrid.GetLastError(), meshgrid.GetErrorMessage());
+      dynamic result = _self.Item(view.Get());
+      WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
       // Integer indexing drops the leading axis, so a block of shape (3,4) yields shape (4).
-      return MHelper.Squeeze(meshgrid, 0);
+      return MHelper.Squeeze(result, 0);
     }    
   } 
   public MConstr this[View view] { 

@@ -8,38 +8,38 @@ namespace Welvira
         /// </summary>
         internal static NdArray<T> MatMultiply<T>(NdArray<T> left, NdArray<int> right)
         {
-            dynamic ptr = _self.MatMultiply(left.Get(), right.Get());
+            dynamic result = _self.MatMultiply(left.Get(), right.Get());
             // The error status must be checked before wrapping, because the engine reports failure
             // through the returned object rather than by throwing.
-            WelviraException.CheckError(ptr.GetLastError(), ptr.GetErrorMessage());
-            return new NdArray<T>(ptr);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return new NdArray<T>(result);
         }
         internal static MVar Diagonal(MVar vars, int offset, int axis1, int axis2)
         {
-            dynamic ptr = _self.Diagonal(vars.Get(), offset, axis1, axis2);
-            WelviraException.CheckError(ptr.GetLastError(), ptr.GetErrorMessage());
+            dynamic result = _self.Diagonal(vars.Get(), offset, axis1, axis2);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
             // The result is dynamic, so the conversion to MVar is bound at run time; if the engine
             // returns a type with no such conversion, this throws instead of failing at compile
             // time.
-            return ptr; // implicit casting
+            return result; // implicit casting
         }
         internal static MConstr Diagonal(MConstr cons, int offset, int axis1, int axis2)
         {
-            dynamic ptr = _self.Diagonal(cons.Get(), offset, axis1, axis2);
-            WelviraException.CheckError(ptr.GetLastError(), ptr.GetErrorMessage());
-            return ptr; // implicit casting
+            dynamic result = _self.Diagonal(cons.Get(), offset, axis1, axis2);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result; // implicit casting
         }
         internal static MQConstr Diagonal(MQConstr cons, int offset, int axis1, int axis2)
         {
-            dynamic ptr = _self.Diagonal(cons.Get(), offset, axis1, axis2);
-            WelviraException.CheckError(ptr.GetLastError(), ptr.GetErrorMessage());
-            return ptr; // implicit casting
+            dynamic result = _self.Diagonal(cons.Get(), offset, axis1, axis2);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result; // implicit casting
         }
         internal static MPsdConstr Diagonal(MPsdConstr cons, int offset, int axis1, int axis2)
         {
-            dynamic ptr = _self.Diagonal(cons.Get(), offset, axis1, axis2);
-            WelviraException.CheckError(ptr.GetLastError(), ptr.GetErrorMessage());
-            return ptr; // implicit casting
+            dynamic result = _self.Diagonal(cons.Get(), offset, axis1, axis2);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result; // implicit casting
         }
     }
 }

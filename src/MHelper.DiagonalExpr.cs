@@ -10,29 +10,29 @@ namespace Welvira {
         /// </summary>
         internal static MLinExpr Diagonal(MLinExpr exprs, int offset, int axis1, int axis2)
         {
-            var h = _self.Diagonal(exprs.Get(), offset, axis1, axis2);
-            WelviraException.CheckError(h.GetLastError(), h.GetErrorMessage());
-            return h;
+            var result = _self.Diagonal(exprs.Get(), offset, axis1, axis2);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
         internal static MQuadExpr Diagonal(MQuadExpr exprs, int offset, int axis1, int axis2)
         {
-            var h = _self.Diagonal(exprs.Get(), offset, axis1, axis2);
-            WelviraException.CheckError(h.GetLastError(), h.GetErrorMessage());
-            return h;
+            var result = _self.Diagonal(exprs.Get(), offset, axis1, axis2);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
         internal static MPsdExpr Diagonal(MPsdExpr exprs, int offset, int axis1, int axis2)
         {
-            var h = _self.Diagonal(exprs.Get(), offset, axis1, axis2);
-            WelviraException.CheckError(h.GetLastError(), h.GetErrorMessage());
-            return h;
+            var result = _self.Diagonal(exprs.Get(), offset, axis1, axis2);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
         internal static NdArray<T> Diagonal<T>(NdArray<T> mat, int offset, int axis1, int axis2)
         {
-            var h = _self.Diagonal(mat.Get(), offset, axis1, axis2);
-            WelviraException.CheckError(h.GetLastError(), h.GetErrorMessage());
+            var result = _self.Diagonal(mat.Get(), offset, axis1, axis2);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
             // The native result is wrapped in a new NdArray<T> here, while the expression
             // overloads return the handle directly.
-            return new NdArray<T>(h);
+            return new NdArray<T>(result);
         }
         /// <summary>
         /// Like Diagonal, every call goes through _self, so errors surface only through CheckError
@@ -40,9 +40,9 @@ namespace Welvira {
         /// </summary>
         internal static Shape Expand(Shape shp, int axis)
         {
-            var h = _self.Expand(shp.Get(), axis);
-            WelviraException.CheckError(h.GetLastError(), h.GetErrorMessage());
-            return h;
+            var result = _self.Expand(shp.Get(), axis);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
     }
 }

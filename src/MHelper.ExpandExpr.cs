@@ -5,15 +5,15 @@ namespace Welvira {
     /// converted to the return type, so a failed call never yields an MQuadExpr.
     /// </summary>
     internal static MQuadExpr Expand(MQuadExpr exprs, int axis) {
-      dynamic err = _self.Expand(exprs.Get(), axis);
-      WelviraException.CheckError(err.GetLastError(), err.GetErrorMessage());
-      return err;
+      dynamic result = _self.Expand(exprs.Get(), axis);
+      WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+      return result;
     }
 
     internal static MPsdExpr Expand(MPsdExpr exprs, int axis) {
-      dynamic err = _self.Expand(exprs.Get(), axis);
-      WelviraException.CheckError(err.GetLastError(), err.GetErrorMessage());
-      return err;
+      dynamic result = _self.Expand(exprs.Get(), axis);
+      WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+      return result;
     }
 
     /// <summary>
@@ -21,24 +21,24 @@ namespace Welvira {
     /// converted implicitly.
     /// </summary>
     internal static NdArray<T> Expand<T>(NdArray<T> mat, int axis) {
-      dynamic err = _self.Expand(mat.Get(), axis);
-      WelviraException.CheckError(err.GetLastError(), err.GetErrorMessage());
-      return new NdArray<T>(err);
+      dynamic result = _self.Expand(mat.Get(), axis);
+      WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+      return new NdArray<T>(result);
     }
 
     /// <summary>
     /// Squeeze removes the given axis; errors surface through CheckError.
     /// </summary>
     internal static Shape Squeeze(Shape shp, int axis) {
-      dynamic err = _self.Squeeze(shp.Get(), axis);
-      WelviraException.CheckError(err.GetLastError(), err.GetErrorMessage());
-      return err;
+      dynamic result = _self.Squeeze(shp.Get(), axis);
+      WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+      return result;
     }
 
     internal static MVar Squeeze(MVar vars, int axis) {
-      dynamic err = _self.Squeeze(vars.Get(), axis);
-      WelviraException.CheckError(err.GetLastError(), err.GetErrorMessage());
-      return err;
+      dynamic result = _self.Squeeze(vars.Get(), axis);
+      WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+      return result;
     }
 
   }

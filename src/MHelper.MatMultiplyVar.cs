@@ -9,16 +9,16 @@ namespace Welvira
             // The product comes back as a dynamic object, so error checking is resolved at run
             // time; it must precede the return, which converts the dynamic result to MLinExpr and
             // would hand back a failed product otherwise.
-            dynamic retPtr = _self.MatMultiply(vars.Get(), A.Get());
-            WelviraException.CheckError(retPtr.GetLastError(), retPtr.GetErrorMessage());
-            return retPtr;
+            dynamic result = _self.MatMultiply(vars.Get(), A.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
 
         internal static MLinExpr MatMultiply<T>(MVar vars, NdArray<T> A)
         {
-            dynamic retPtr = _self.MatMultiply(vars.Get(), A.Get());
-            WelviraException.CheckError(retPtr.GetLastError(), retPtr.GetErrorMessage());
-            return retPtr;
+            dynamic result = _self.MatMultiply(vars.Get(), A.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
 
         /// <summary>
@@ -27,9 +27,9 @@ namespace Welvira
         /// </summary>
         internal static MQuadExpr MatMultiply(MVar left, MVar right)
         {
-            dynamic retPtr = _self.MatMultiply(left.Get(), right.Get());
-            WelviraException.CheckError(retPtr.GetLastError(), retPtr.GetErrorMessage());
-            return retPtr;
+            dynamic result = _self.MatMultiply(left.Get(), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
 
         /// <summary>
@@ -37,16 +37,16 @@ namespace Welvira
         /// </summary>
         internal static MQuadExpr MatMultiply(MVar left, MLinExpr right)
         {
-            dynamic retPtr = _self.MatMultiply(left.Get(), right.Get());
-            WelviraException.CheckError(retPtr.GetLastError(), retPtr.GetErrorMessage());
-            return retPtr;
+            dynamic result = _self.MatMultiply(left.Get(), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
 
         internal static MLinExpr MatMultiply<T>(MLinExpr exprs, NdArray<T> A)
         {
-            dynamic retPtr = _self.MatMultiply(exprs.Get(), A.Get());
-            WelviraException.CheckError(retPtr.GetLastError(), retPtr.GetErrorMessage());
-            return retPtr;
+            dynamic result = _self.MatMultiply(exprs.Get(), A.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
     }
 }

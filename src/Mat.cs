@@ -395,13 +395,13 @@ namespace Welvira
         {
             // The filler here is an MPsdExpr built from one PsdExpr, with its shape from exprs by
             // RebuildWith(1).
-            MPsdExpr mlin = new MPsdExpr(exprs.GetShape().RebuildWith(1), expr);
-            return MHelper.Stack(mlin, exprs, axis);
+            MPsdExpr psdExpr = new MPsdExpr(exprs.GetShape().RebuildWith(1), expr);
+            return MHelper.Stack(psdExpr, exprs, axis);
         }
         public static MPsdExpr Stack(MPsdExpr exprs, PsdExpr expr, int axis)
         {
-            MPsdExpr mlin = new MPsdExpr(exprs.GetShape().RebuildWith(1), expr);
-            return MHelper.Stack(exprs, mlin, axis);
+            MPsdExpr psdExpr = new MPsdExpr(exprs.GetShape().RebuildWith(1), expr);
+            return MHelper.Stack(exprs, psdExpr, axis);
         }
 
         /// <summary>
@@ -1054,15 +1054,15 @@ namespace Welvira
         }
         public static MPsdExpr VStack(PsdExpr expr, double num)
         {
-            MPsdExpr mlin = new MPsdExpr(new Shape(1), expr);
+            MPsdExpr psdExpr = new MPsdExpr(new Shape(1), expr);
             var nda = new NdArray<double>(new Shape(1), num);
-            return Stack<double>(mlin, nda, -2);
+            return Stack<double>(psdExpr, nda, -2);
         }
         public static MPsdExpr VStack(double num, PsdExpr expr)
         {
             var nda = new NdArray<double>(new Shape(1), num);
-            MPsdExpr mlin = new MPsdExpr(new Shape(1), expr);
-            return Stack(nda, mlin, -2);
+            MPsdExpr psdExpr = new MPsdExpr(new Shape(1), expr);
+            return Stack(nda, psdExpr, -2);
         }
 
         //** NDArray overloads **//
