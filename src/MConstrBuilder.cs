@@ -38,25 +38,20 @@ namespace Welvira {
         /// The result of the native Flatten is converted through the implicit operators below, so
         /// it must be one of the four builder variants.
         /// </summary>
-        public MConstrBuilder Flatten()           {MConstrBuilder ret =
-          _self.Flatten();return
-         ret;}
+        public MConstrBuilder Flatten()           =>
+          _self.Flatten();
 
-        public           int GetND()           {int   ret =
-	  _self.GetND()       ;return
-         ret;}
+        public           int GetND()           =>
+	  _self.GetND();
 
-        public       MLinExpr GetExpr()           {MLinExpr ret =
-          _self.GetExpr()     ;return
-         ret;}
+        public       MLinExpr GetExpr()           =>
+          _self.GetExpr();
 
-        public         double GetRange()           {double  ret =
-          _self.GetRange()    ;return
-         ret;}
+        public         double GetRange()           =>
+          _self.GetRange();
 
-        public           char GetSense()           {char    ret =
-          _self.GetSense()    ;return
-         ret;}
+        public           char GetSense()           =>
+          _self.GetSense();
 
         public           void Set( MLinExpr expr, char sense, 
                                    double rhs                ) =>

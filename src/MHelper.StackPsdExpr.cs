@@ -8,20 +8,17 @@ namespace Welvira
 		/// </summary>
 		internal static MQuadExpr Stack<T>(NdArray<T> A, MQuadExpr qexprs, int axis)
 		{
-			var sc = StackInternal(A, qexprs, axis);
-			return sc;
+			return StackInternal(A, qexprs, axis);
 		}
 
 		internal static MQuadExpr Stack(MVar vars, MQuadExpr qexprs, int axis)
 		{
-			var sc = StackInternal(vars, qexprs, axis);
-			return sc;
+			return StackInternal(vars, qexprs, axis);
 		}
 
 		internal static MQuadExpr Stack(MLinExpr exprs, MQuadExpr qexprs, int axis)
 		{
-			var sc = StackInternal(exprs, qexprs, axis);
-			return sc;
+			return StackInternal(exprs, qexprs, axis);
 		}
 
 		/// <summary>
@@ -30,26 +27,22 @@ namespace Welvira
 		/// </summary>
 		internal static MPsdExpr Stack(MPsdExpr pexprs, MVar vars, int axis)
 		{
-			var sc = StackInternal(pexprs, vars, axis);
-			return sc;
+			return StackInternal(pexprs, vars, axis);
 		}
 
 		internal static MPsdExpr Stack(MPsdExpr pexprs, MLinExpr exprs, int axis)
 		{
-			var sc = StackInternal(pexprs, exprs, axis);
-			return sc;
+			return StackInternal(pexprs, exprs, axis);
 		}
 
 		internal static MPsdExpr Stack(MPsdExpr pexprs1, MPsdExpr pexprs2, int axis)
 		{
-			var sc = StackInternal(pexprs1, pexprs2, axis);
-			return sc;
+			return StackInternal(pexprs1, pexprs2, axis);
 		}
 
 		internal static MPsdExpr Stack<T>(MPsdExpr pexprs, NdArray<T> A, int axis)
 		{
-			var sc = StackInternal(pexprs, A, axis);
-			return sc;
+			return StackInternal(pexprs, A, axis);
 		}
 
 		/// <summary>
@@ -57,20 +50,17 @@ namespace Welvira
 		/// </summary>
 		internal static MPsdExpr Stack<T>(NdArray<T> A, MPsdExpr pexprs, int axis)
 		{
-			var sc = StackInternal(A, pexprs, axis);
-			return sc;
+			return StackInternal(A, pexprs, axis);
 		}
 
 		internal static MPsdExpr Stack(MVar vars, MPsdExpr pexprs, int axis)
 		{
-			var sc = StackInternal(vars, pexprs, axis);
-			return sc;
+			return StackInternal(vars, pexprs, axis);
 		}
 
 		internal static MPsdExpr Stack(MLinExpr exprs, MPsdExpr pexprs, int axis)
 		{
-			var sc = StackInternal(exprs, pexprs, axis);
-			return sc;
+			return StackInternal(exprs, pexprs, axis);
 		}
 	}
 }

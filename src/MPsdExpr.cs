@@ -133,17 +133,17 @@ namespace Welvira
 
         public void AddTerm(Welvira.Var var, double coeff)
         {
-            _self.AddTerm((IVar)var.Get(), coeff);
+            _self.AddTerm(var.Get(), coeff);
         }
 
         public void AddTerm(Welvira.PsdVar var, Welvira.SymMatrix mat)
         {
-            _self.AddTerm((IPsdVar)var.Get(), (ISymMatrix)mat.Get());
+            _self.AddTerm(var.Get(), mat.Get());
         }
 
         public void AddTerm(Welvira.PsdVar var, Welvira.SymMatExpr expr)
         {
-            _self.AddTerm((IPsdVar)var.Get(), (ISymMatExpr)expr.Get());
+            _self.AddTerm(var.Get(), expr.Get());
         }
 
         public void AddTerms(Welvira.MVar vars, double mult)
@@ -157,17 +157,17 @@ namespace Welvira
 
         public void AddLinExpr(Expr expr, double mult = 1)
         {
-            _self.AddLinExpr((IExpr)expr.Get(), mult);
+            _self.AddLinExpr(expr.Get(), mult);
         }
 
         public void AddPsdExpr(PsdExpr expr, double mult = 1)
         {
-            _self.AddPsdExpr((IPsdExpr)expr.Get(), mult);
+            _self.AddPsdExpr(expr.Get(), mult);
         }
 
         public void AddMExpr(Welvira.MExpression expr, double mult = 1)
         {
-            _self.AddMExpr((IMExpression)expr.Get(), mult);
+            _self.AddMExpr(expr.Get(), mult);
         }
 
         public void AddMLinExpr(Welvira.MLinExpr exprs, double mult = 1)

@@ -32,20 +32,20 @@ namespace Welvira
             {
                 // A generic T cannot be cast straight to int, so it goes through dynamic and is
                 // converted at run time.
-                dynamic c = val;
-                _self = MFactory.CreateNdArray(shp.Get(), (int)c);
+                dynamic value = val;
+                _self = MFactory.CreateNdArray(shp.Get(), (int)value);
             }
             else if (typeof(T) == typeof(long))
             {
-                dynamic i = val;
-                _self = MFactory.CreateNdArray(shp.Get(), (long)i);
+                dynamic value = val;
+                _self = MFactory.CreateNdArray(shp.Get(), (long)value);
             }
             else if (typeof(T) == typeof(float) || typeof(T) == typeof(double))
             {
-                dynamic n = val;
+                dynamic value = val;
                 // Float and double share the double-backed native array, so float values are
                 // widened here.
-                _self = MFactory.CreateNdArray(shp.Get(), (double)n);
+                _self = MFactory.CreateNdArray(shp.Get(), (double)value);
             }
             else
                 WelviraException.CheckError(3, "Type of 'T' must be int, long, float or double");
@@ -111,49 +111,49 @@ namespace Welvira
             // Shape is taken as rows by columns. The nested loops below fill the flat buffer in
             // row-major order, so cnt equals i * columns + j. For a 2x3 input, arr[1,2] lands at
             // position 5.
-            Shape np = new Shape(arr.GetLength(0), arr.GetLength(1));
+            Shape shp = new Shape(arr.GetLength(0), arr.GetLength(1));
             // Running write position into the flat buffer. It ends at n, the total element count.
             int cnt = 0;
             if (typeof(T) == typeof(int))
             {
                 SWIGTYPE_p_int p = coptcswrap.new_intArray(n);
-                for (int i = 0; i < np[0]; i++)
+                for (int i = 0; i < shp[0]; i++)
                 {
-                    for (int j = 0; j < np[1]; j++)
+                    for (int j = 0; j < shp[1]; j++)
                     {
                         dynamic g = arr[i, j];
                         coptcswrap.intArray_setitem(p, cnt++, (int)g);
                     }
                 }
-                _self = MFactory.CreateNdArray(np.Get(), p);
+                _self = MFactory.CreateNdArray(shp.Get(), p);
                 coptcswrap.delete_intArray(p);
             }
             else if (typeof(T) == typeof(long))
             {
                 SWIGTYPE_p_long_long p = coptcswrap.new_longArray(n);
-                for (int i = 0; i < np[0]; i++)
+                for (int i = 0; i < shp[0]; i++)
                 {
-                    for (int j = 0; j < np[1]; j++)
+                    for (int j = 0; j < shp[1]; j++)
                     {
                         dynamic g = arr[i, j];
                         coptcswrap.longArray_setitem(p, cnt++, (long)g);
                     }
                 }
-                _self = MFactory.CreateNdArray(np.Get(), p);
+                _self = MFactory.CreateNdArray(shp.Get(), p);
                 coptcswrap.delete_longArray(p);
             }
             else if (typeof(T) == typeof(float) || typeof(T) == typeof(double))
             {
                 SWIGTYPE_p_double p = coptcswrap.new_dblArray(n);
-                for (int i = 0; i < np[0]; i++)
+                for (int i = 0; i < shp[0]; i++)
                 {
-                    for (int j = 0; j < np[1]; j++)
+                    for (int j = 0; j < shp[1]; j++)
                     {
                         dynamic g = arr[i, j];
                         coptcswrap.dblArray_setitem(p, cnt++, (double)g);
                     }
                 }
-                _self = MFactory.CreateNdArray(np.Get(), p);
+                _self = MFactory.CreateNdArray(shp.Get(), p);
                 coptcswrap.delete_dblArray(p);
             }
             else
@@ -471,9 +471,7 @@ namespace Welvira
             {
                 // Selects position idx along the first axis, then drops that axis. For a 3x4 array
                 // this yields a 4-element array.
-                View tmp = Mat.MakeView[idx];
-                NdArray<T> ret = GetItem(tmp);
-                return ret.Squeeze(0);
+                return GetItem(Mat.MakeView[idx]).Squeeze(0);
             }
         }
         /// <summary>

@@ -24,7 +24,7 @@ public class Sos : IDisposable
 
   public int GetIdx()
   {
-    return (int)_self.GetIdx();
+    return _self.GetIdx();
   }
 
   /// <summary>
@@ -33,8 +33,8 @@ public class Sos : IDisposable
   /// </summary>
   public int GetIIS()
   {
-    int ret = (int)_self.GetIIS();
-    WelviraException.CheckError((int)_self.GetLastError(), _self.GetErrorMessage());
+    int ret = _self.GetIIS();
+    WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
     return ret;
   }
 

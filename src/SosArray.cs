@@ -35,7 +35,7 @@ public class SosArray : IDisposable
 
   public int Size()
   {
-    return (int)_self.Size();
+    return _self.Size();
   }
 
   /// <summary>

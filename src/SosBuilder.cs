@@ -30,12 +30,12 @@ public class SosBuilder : IDisposable
 
   public int GetType()
   {
-    return (int)_self.GetType();
+    return _self.GetType();
   }
 
   public int GetSize()
   {
-    return (int)_self.GetSize();
+    return _self.GetSize();
   }
 
   public Var GetVar(int idx)

@@ -34,7 +34,7 @@ public class SosBuilderArray : IDisposable
 
   public int Size()
   {
-    return (int)_self.Size();
+    return _self.Size();
   }
 
   /// <summary>
