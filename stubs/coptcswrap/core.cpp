@@ -100,7 +100,7 @@ HANDLER(singletons, "CreateMFactory CreateMHelper CreateBroadCastHelper CreateNl
 
 // The module's plain buffers (new_intArray, dblArray_setitem, intp_value, ...).
 template <class T> static Val buffer(Call& c, const std::string& m) {
-  T* p = (T*)c.a.empty() ? nullptr : (T*)c.a[0].p;
+  T* p = c.a.empty() ? nullptr : (T*)c.a[0].p;
   if (m == "new") return Val::of((void*)calloc(c.a.empty() ? 1 : std::max(1LL, c.a[0].integer()), sizeof(T)));
   if (m == "copy") { T* q = (T*)calloc(1, sizeof(T)); *q = (T)(c.a[0].k == Val::DBL ? c.a[0].d : c.a[0].i); return Val::of((void*)q); }
   if (m == "delete") { free(p); return Val(); }

@@ -119,7 +119,7 @@ static void clearResults(Model* m) {
   SolveState& x = extra(m);
   m->status = ST_UNSOLVED;
   m->hasSolution = x.hasLp = false;
-  x.lpStatus = x.mipStatus = 0;
+  x.lpStatus = x.mipStatus = ST_UNSOLVED;
   m->dblattr.clear();
   for (Family f : {F_VAR, F_CONSTR})
     for (Elem& e : m->f[f]) e.value = e.dual = e.slack = e.redcost = 0;

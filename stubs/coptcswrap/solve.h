@@ -38,7 +38,7 @@ struct ObjectiveN {
 // What a model keeps beyond model.h: the last solve's kind and statuses, starts, objectives N,
 // lazy constraints and user cuts, callbacks and log.
 struct SolveState {
-  int lpStatus = 0, mipStatus = 0;
+  int lpStatus = ST_UNSOLVED, mipStatus = ST_UNSOLVED;
   bool hasLp = false, hasBasis = false;
   std::map<int, double> pending, start;  // MIP start: set, and loaded (var id -> value)
   std::map<int, ObjectiveN> objs;
